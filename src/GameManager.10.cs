@@ -1,0 +1,34 @@
+using DG.Tweening;
+using TMPro;
+using UnityEngine;
+using UnityEngine.Advertisements;
+using UnityEngine.SceneManagement;
+using UnityEngine.UI;
+using UnityEngine.Networking;
+using System.Collections;
+using System.Collections.Generic;
+using LorsaTroDevUtilities;
+
+namespace LorsaTro {
+    public partial class GameManager : MonoBehaviour {
+#pragma warning disable 0414
+
+        private IEnumerator GADJBCDJGGJ(float delay, ECKAGDIKLHI unlockKey) {
+            // This check runs before any waiting, so when it fails the coroutine ends at once
+            // without delay.
+            if (!HGNACDDJDML()) {
+                CGOLODABIHK.IPEHHFHABPJ("ui/book_unlock_lv", false, true);
+                yield break;
+            }
+            DEKJBGCHPOB unlockEntry = ELPCECPGJGJ(unlockKey);
+            // A null entry ends the coroutine immediately, with no wait and no call.
+            if (unlockEntry != null) {
+                yield return new WaitForSeconds(delay);
+                CGOLODABIHK.CHBPHOMCBMM(unlockEntry, true);
+            }
+        }
+
+#pragma warning restore 0414        
+    }
+
+}

@@ -1,0 +1,54 @@
+using System.Collections;
+using System.Collections.Generic;
+using System.Linq;
+using UnityEngine;
+
+namespace LorsaTro {
+    public partial class GameManager : MonoBehaviour {
+        private IEnumerator PlayLevelUnlockRoutine() {
+            List<Parts> list = new List<Parts>();
+            Parts[] array = EEMNILNAEIL.Values.ToArray();
+            for (int i = 0; i < array.Length; i++) {
+                Parts parts = array[i];
+                if (parts.unlock_level == JLLOHDLNFGE) {
+                    list.Add(parts);
+                }
+            }
+            if (OFABFELBLMK) {
+                bool pastLevelTen = false;
+                Level level = MJKINMBODIB();
+                string text = null;
+                if (list.Count > 0) {
+                    // Stays false for a level's own scene, so the extra call only follows part
+                    // scenes past level 10.
+                    pastLevelTen = JLLOHDLNFGE > 10;
+                    // Only the first matching part gets a scene; the others appear only in the
+                    // popup.
+                    string locationId = "parts_" + list[0].name;
+                    NFNDLKKCCFG.EJNDFKODGDB(list[0].name, 1);
+                    text = locationId;
+                } else if (!string.IsNullOrEmpty(level.cut_scene)) {
+                    text = level.cut_scene;
+                }
+                if (!string.IsNullOrEmpty(text)) {
+                    GOOJHAMECLA = true;
+                    CGOLODABIHK.MKAGFFPPLIM(delegate {
+                        JBMFFNDIIGE();
+                        if (pastLevelTen) {
+                            CGOLODABIHK.CJMLMMLIIDN();
+                        }
+                    }, text);
+                    // The popup below follows this half-second wait, not the scene's completion
+                    // callback.
+                    yield return new WaitForSeconds(0.5f);
+                } else {
+                    JBMFFNDIIGE();
+                }
+            } else {
+                JBMFFNDIIGE();
+            }
+            // Runs on every path, with an empty array when no part unlocks.
+            FHHMOFBDEFE.AEGAPFPJBBB(FLICADMBMKL[JLLOHDLNFGE.ToString()], list.ToArray());
+        }
+    }
+}
