@@ -1,13 +1,7 @@
-using DG.Tweening;
-using TMPro;
 using UnityEngine;
-using UnityEngine.Advertisements;
-using UnityEngine.SceneManagement;
 using UnityEngine.UI;
-using UnityEngine.Networking;
 using System.Collections;
 using System.Collections.Generic;
-using LorsaTroDevUtilities;
 
 namespace LorsaTro {
     public partial class GameManager : MonoBehaviour {

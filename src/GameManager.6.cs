@@ -2,10 +2,7 @@ using UnityEngine;
 using System;
 using System.Linq;
 
-using BestHTTP.SocketIO;
-using SimpleJSON;
 using VoxelBusters.NativePlugins;
-using VoxelBusters.Utility;
 using LorsaTro;
 
 namespace LorsaTro

@@ -1,10 +1,6 @@
 using UnityEngine;
-using UnityEngine.Purchasing;
 using UnityEngine.UI;
-using UnityEngine.SceneManagement;
 using VoxelBusters.NativePlugins;
-using VoxelBusters.iOSNativePlugins;
-using TMPro;
 
 namespace LorsaTro
 {

@@ -7,6 +7,9 @@ namespace LorsaTro
     {
         private sealed partial class EIDKMAHLNGI
         {
+            internal GameManager ACBBCJABFNP;
+            internal Bm OHKGBDKJDHH;
+
             internal void GDHHMDAPFOB()
             {
                 ACBBCJABFNP.CGOLODABIHK.DLLMLIPCJMF(false);

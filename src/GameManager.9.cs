@@ -1,6 +1,4 @@
 using UnityEngine;
-using UnityEngine.SceneManagement;
-using UnityEngine.Advertisements;
 using System.Collections;
 using System.Collections.Generic;
 using System;
@@ -952,6 +950,13 @@ namespace LorsaTro
             public void Reset()
             {
                 throw new NotSupportedException();
+            }
+
+            [System.Diagnostics.DebuggerHidden]
+            public void Dispose()
+            {
+                this.JNHMHPDNMMH = true;
+                this.ONBENLHMELI = -1;
             }
 
             [System.Runtime.CompilerServices.SpecialName]

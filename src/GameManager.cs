@@ -4,20 +4,9 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Diagnostics;
-using DataManager;
-using Definitions;
-using ScriptableObjects.EffectObject;
-using ScriptableObjects.Item;
-using ScriptableObjects.Shop;
-using TMPro;
 using UnityEngine;
-using UnityEngine.Advertisements;
-using UnityEngine.Analytics;
-using UnityEngine.EventSystems;
-using UnityEngine.SceneManagement;
 using UnityEngine.UI;
 using Random = UnityEngine.Random;
-using Void = ScriptableObjects.Item.Void;
 
 #endregion
 
@@ -27,6 +16,21 @@ namespace LorsaTro
     {
         private sealed partial class BAIEJFPHHFH : IEnumerator, IDisposable, IEnumerator<object>
         {
+            internal Pet EDFKHJHCGKE;
+            internal GameManager ACBBCJABFNP;
+            internal float OAGILLPDLGF;
+            internal float OBHKCKNJBAG;
+            internal float MGJMFPADPBH;
+            internal float MEJLIHHLEPA;
+            internal string[] PFFJHKKKGBL;
+            internal int BDFADEKMPIH;
+            internal Vector3 GJKDBPEPFDP;
+            internal string OCDJJFOEIPI;
+            internal ECKAGDIKLHI BCADPDKHFCK;
+            internal object BMKLEMIBGBC;
+            internal bool JNHMHPDNMMH;
+            internal int ONBENLHMELI;
+
             public bool MoveNext()
             {
                 // Casting to uint sends the finished state -1 to the default branch, so a finished
@@ -96,10 +100,29 @@ namespace LorsaTro
                 return false;
             }
 
+            [DebuggerHiddenAttribute]
+            public void Reset()
+            {
+                throw new NotSupportedException();
+            }
+
             object IEnumerator.Current
             {
                 [DebuggerHiddenAttribute]
                 get { return BMKLEMIBGBC; }
+            }
+
+            object IEnumerator<object>.Current
+            {
+                [DebuggerHiddenAttribute]
+                get { return BMKLEMIBGBC; }
+            }
+
+            [DebuggerHiddenAttribute]
+            public void Dispose()
+            {
+                this.JNHMHPDNMMH = true;
+                this.ONBENLHMELI = -1;
             }
         }
 
@@ -170,6 +193,54 @@ namespace LorsaTro
             internal object BMKLEMIBGBC;
             internal bool JNHMHPDNMMH;
             internal int ONBENLHMELI;
+
+            public bool MoveNext()
+            {
+                var state = (uint) ONBENLHMELI;
+                ONBENLHMELI = -1;
+                switch (state)
+                {
+                    case 0U:
+                        BMKLEMIBGBC = new WaitForSeconds(KGLDIJKDOPI);
+                        if (!JNHMHPDNMMH) ONBENLHMELI = 0x1;
+                        return true;
+                    case 0x1U:
+                        if (!ACBBCJABFNP.HLJCIFKHOPA.ContainsKey(PHNPEFIMMJI))
+                            ACBBCJABFNP.HLJCIFKHOPA.Add(PHNPEFIMMJI, false);
+                        ACBBCJABFNP.HLJCIFKHOPA[PHNPEFIMMJI] = false;
+                        if (IJKACNAOCOE > 0f)
+                            ACBBCJABFNP.FHHMOFBDEFE.BONACJPANMO(IJKACNAOCOE, -1f);
+                        ONBENLHMELI = -1;
+                        break;
+                }
+
+                return false;
+            }
+
+            [DebuggerHiddenAttribute]
+            public void Reset()
+            {
+                throw new NotSupportedException();
+            }
+
+            object IEnumerator.Current
+            {
+                [DebuggerHiddenAttribute]
+                get { return BMKLEMIBGBC; }
+            }
+
+            object IEnumerator<object>.Current
+            {
+                [DebuggerHiddenAttribute]
+                get { return BMKLEMIBGBC; }
+            }
+
+            [DebuggerHiddenAttribute]
+            public void Dispose()
+            {
+                this.JNHMHPDNMMH = true;
+                this.ONBENLHMELI = -1;
+            }
         }
     }
 }
