@@ -1,0 +1,69 @@
+using Xunit;
+
+namespace LorsaTro.Tests
+{
+    public class LevelUpTests : GameTest
+    {
+        private UnityEngine.GameObject Popup => game.FHHMOFBDEFE.transform.Find("level_up").gameObject;
+
+        private UnityEngine.GameObject CardLevelScreen => FKLFOPDJINF.INOIIEIIBPJ.Cd12.transform.Find("panel").gameObject;
+
+        [Fact]
+        public void PartUnlock_PlaysItsSceneThenShowsThePopup()
+        {
+            game.LevelUp();
+
+            Assert.Equal(2, SavedGame.level);
+            Assert.Equal("parts_hat", TextOf(Ui("cut_scene")));
+            Assert.True(Ui("cut_scene").activeSelf);
+            Assert.True(game.GOOJHAMECLA);
+            Assert.False(Popup.activeSelf);
+            Wait(0.5f);
+            Assert.True(Popup.activeSelf);
+            Assert.Equal("hat", TextOf(Popup));
+
+            Wait(1.5f);
+
+            Assert.False(Ui("cut_scene").activeSelf);
+            Assert.False(game.GOOJHAMECLA);
+            Assert.False(CardLevelScreen.activeSelf);
+        }
+
+        [Fact]
+        public void PartUnlockPastLevelTen_OpensTheCardLevelScreen()
+        {
+            game.GOKKGNMNIDN.level = 10;
+            game.LevelUp();
+            Wait(2f);
+
+            Assert.True(CardLevelScreen.activeSelf);
+            Assert.Equal("level 11", TextOf(CardLevelScreen));
+        }
+
+        [Fact]
+        public void WithoutPart_PlaysTheLevelsSceneOrNone()
+        {
+            game.GOKKGNMNIDN.level = 4;
+            game.LevelUp();
+            Assert.Equal("cut/level_5", TextOf(Ui("cut_scene")));
+            Assert.False(Popup.activeSelf);
+            Wait(0.5f);
+            Assert.True(Popup.activeSelf);
+            Assert.Equal("", TextOf(Popup));
+
+            Restart();
+            game.GOKKGNMNIDN.level = 3;
+            game.LevelUp();
+            Assert.False(Ui("cut_scene").activeSelf);
+            Assert.False(game.GOOJHAMECLA);
+            Assert.True(Popup.activeSelf);
+
+            Restart();
+            game.GOKKGNMNIDN.level = 1;
+            game.OFABFELBLMK = false;
+            game.LevelUp();
+            Assert.False(Ui("cut_scene").activeSelf);
+            Assert.Equal("hat", TextOf(Popup));
+        }
+    }
+}
