@@ -27,11 +27,7 @@ namespace UnityEngine
         public override string name { get => gameObject.name; set => gameObject.name = value; }
     }
 
-    public class Behaviour : Component
-    {
-    }
-
-    public class MonoBehaviour : Behaviour
+    public class MonoBehaviour : Component
     {
         internal bool started;
 
@@ -161,7 +157,7 @@ namespace UnityEngine
         {
             var folder = Path.Combine(AppContext.BaseDirectory, "Resources");
             var file = Directory.GetFiles(folder, path + ".*").FirstOrDefault();
-            return file == null ? null : new T { name = path, text = File.ReadAllText(file) };
+            return file == null ? null : new T { text = File.ReadAllText(file) };
         }
     }
 
