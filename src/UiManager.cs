@@ -140,20 +140,16 @@ namespace LorsaTro
         public void EJOIGCAPGGH(OIPDENGDFEL info) => MNNNOINJMDN(info);
 
         /// <summary>Hides the coin, gem and skip-ads counters.</summary>
-        public void DBAACHJCLAD()
-        {
-            foreach (var counter in counters)
-            {
-                Panel(counter).SetActive(false);
-            }
-        }
+        public void DBAACHJCLAD() => ShowCounters(false);
 
         /// <summary>Shows the coin, gem and skip-ads counters again.</summary>
-        public void DFCGOCAKDNH()
+        public void DFCGOCAKDNH() => ShowCounters(true);
+
+        private void ShowCounters(bool shown)
         {
             foreach (var counter in counters)
             {
-                Panel(counter).SetActive(true);
+                Panel(counter).SetActive(shown);
             }
         }
 
