@@ -19,7 +19,7 @@ namespace LorsaTro
 			LogManager.MJFIJMLJBLG().GFAAHDDNOPN();
 			AudioManager.AAEOCFHBOOD().APIIADBJDFD("remote");
 			AudioManager.AAEOCFHBOOD().DOICALFLBPN("unlock_sick");
-			NPLFMOLDGEA = false;
+			NPLFMOLDGEA = true;
 			FHHMOFBDEFE.FDHFIBDNIBB(duration);
 			yield return new WaitForSeconds(duration);
 
@@ -102,7 +102,7 @@ namespace LorsaTro
 						}
 					}, cutScene);
 
-					yield return new WaitForSeconds (852);
+					yield return new WaitForSeconds (0.5f);
 				
 				} 
 				else
