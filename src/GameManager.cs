@@ -1,246 +1,242 @@
-#region
-
 using System;
-using System.Collections;
 using System.Collections.Generic;
-using System.Diagnostics;
+using System.IO;
+using System.Linq;
 using UnityEngine;
 using UnityEngine.UI;
-using Random = UnityEngine.Random;
-
-#endregion
+using VoxelBusters.NativePlugins;
 
 namespace LorsaTro
 {
     public partial class GameManager : MonoBehaviour
     {
-        private sealed partial class BAIEJFPHHFH : IEnumerator, IDisposable, IEnumerator<object>
+        /// <summary>How long dance time holds, in seconds.</summary>
+        public float IINNEOGDDKA = 10f;
+
+        /// <summary>Whether cut scenes play.</summary>
+        public bool OFABFELBLMK = true;
+
+        internal GameData gameData;
+        /// <summary>The save.</summary>
+        internal UserData GOKKGNMNIDN;
+        internal Dictionary<string, Bm> billingMember;
+        /// <summary>Parts by name.</summary>
+        internal Dictionary<string, Parts> EEMNILNAEIL;
+        /// <summary>Levels by number.</summary>
+        internal Dictionary<string, Level> FLICADMBMKL;
+        /// <summary>Effect flags by pet name.</summary>
+        internal Dictionary<string, bool> HLJCIFKHOPA;
+        internal LogManager NFNDLKKCCFG;
+        internal UiManager uiManager;
+        internal Character FHHMOFBDEFE;
+        /// <summary>The stage, its left and right spawn points, and the dance floor.</summary>
+        internal GameObject KFOOBCCOPAH, GIFMDMOFMOL, PMCPCGJDJLI, BNEHMNIEODN;
+        private GameObject effect;
+        /// <summary>Whether dance time is on.</summary>
+        internal bool NPLFMOLDGEA;
+        /// <summary>Whether a level-up cut scene is playing.</summary>
+        internal bool GOOJHAMECLA;
+
+        internal UiManager CGOLODABIHK => uiManager;
+        internal UiManager FGJMINEOJKJ => uiManager;
+        /// <summary>The player's level.</summary>
+        internal int JLLOHDLNFGE => GOKKGNMNIDN.level;
+        internal Dictionary<string, Charged> chargedMap => GOKKGNMNIDN.charged;
+        internal Dictionary<string, Charged> buy_data => chargedMap;
+        internal Dictionary<string, Charged> OLEOGINGPGH => chargedMap;
+
+        private static string SavePath => Path.Combine(Application.persistentDataPath, "save.json");
+
+        private void Start()
         {
-            internal Pet EDFKHJHCGKE;
-            internal GameManager ACBBCJABFNP;
-            internal float OAGILLPDLGF;
-            internal float OBHKCKNJBAG;
-            internal float MGJMFPADPBH;
-            internal float MEJLIHHLEPA;
-            internal string[] PFFJHKKKGBL;
-            internal int BDFADEKMPIH;
-            internal Vector3 GJKDBPEPFDP;
-            internal string OCDJJFOEIPI;
-            internal ECKAGDIKLHI BCADPDKHFCK;
-            internal object BMKLEMIBGBC;
-            internal bool JNHMHPDNMMH;
-            internal int ONBENLHMELI;
-
-            public bool MoveNext()
+            gameData = JsonUtility.FromJson<GameData>(Resources.Load<TextAsset>("game_data").text);
+            GOKKGNMNIDN = File.Exists(SavePath) ? JsonUtility.FromJson<UserData>(File.ReadAllText(SavePath)) : new UserData();
+            foreach (var pet in gameData.pets)
             {
-                // Casting to uint sends the finished state -1 to the default branch, so a finished
-                // routine keeps returning false.
-                var state = (uint)ONBENLHMELI;
-                ONBENLHMELI = -1;
-                switch (state)
-                {
-                    case 0U:
-                        OAGILLPDLGF = 1f;
-                        OBHKCKNJBAG = EDFKHJHCGKE.EHDDLHLBMOC();
-                        // The total passed is the 1 s opening wait plus the spawn time, e.g. 1 + 3
-                        // = 4 s.
-                        ACBBCJABFNP.LGJHMOKGGJL(EDFKHJHCGKE.name, OAGILLPDLGF + OBHKCKNJBAG);
-                        BMKLEMIBGBC = new WaitForSeconds(OAGILLPDLGF);
-                        // After Dispose the state stays -1, so the next MoveNext ends the routine.
-                        if (!JNHMHPDNMMH) ONBENLHMELI = 1;
-                        return true;
-                    case 1U:
-                        MGJMFPADPBH = 1f;
-                        MEJLIHHLEPA = OBHKCKNJBAG;
-                        PFFJHKKKGBL = new[]
-                        {
-                            "terminator", "samurai", "sorimsa", "prisoner", "alien",
-                            "ninja", "cowboy", "soldier", "soccer", "flight"
-                        };
-                        // Random.Range with ints excludes the upper bound, so only the first 4, 8
-                        // or 10 names can be picked. A stat of 33 or less gives 4, 34 to 69 gives
-                        // 8, and above 69 gives all 10.
-                        BDFADEKMPIH = 4;
-                        if (ACBBCJABFNP.JLLOHDLNFGE > 33 && ACBBCJABFNP.JLLOHDLNFGE <= 69)
-                        {
-                            BDFADEKMPIH = 8;
-                        }
-                        else if (ACBBCJABFNP.JLLOHDLNFGE > 69)
-                        {
-                            BDFADEKMPIH = 10;
-                        }
-
-                        break;
-                    case 2U:
-                        break;
-                    default:
-                        return false;
-                }
-
-                // The budget drops by 1 per spawn and the test includes 0, so a budget of 3 spawns
-                // four items. A negative budget spawns none.
-                if (MEJLIHHLEPA >= 0f)
-                {
-                    // Range(0, 2) yields 0 or 1, so each side is picked half the time.
-                    GJKDBPEPFDP = Random.Range(0, 2) == 1
-                        ? ACBBCJABFNP.GIFMDMOFMOL.transform.position
-                        : ACBBCJABFNP.PMCPCGJDJLI.transform.position;
-                    OCDJJFOEIPI = PFFJHKKKGBL[Random.Range(0, BDFADEKMPIH)];
-                    BCADPDKHFCK = ACBBCJABFNP.CNLECLJJAMJ(OCDJJFOEIPI);
-                    // This runs only for locked items, and always before the spawn call.
-                    if (!BCADPDKHFCK.unlock) ACBBCJABFNP.OKHAMNBIOOM(BCADPDKHFCK);
-                    ACBBCJABFNP.AAIAIAOEGAE(BCADPDKHFCK, GJKDBPEPFDP);
-                    MEJLIHHLEPA -= MGJMFPADPBH;
-                    BMKLEMIBGBC = new WaitForSeconds(MGJMFPADPBH);
-                    if (!JNHMHPDNMMH) ONBENLHMELI = 2;
-                    return true;
-                }
-
-                ONBENLHMELI = -1;
-                return false;
+                if (chargedMap.ContainsKey(pet.name)) pet.is_charged = true;
             }
+            billingMember = gameData.bm;
+            EEMNILNAEIL = gameData.parts.ToDictionary(p => p.name);
+            FLICADMBMKL = gameData.levels;
+            HLJCIFKHOPA = new Dictionary<string, bool>();
+            NFNDLKKCCFG = LogManager.PECCGNJKLFA();
 
-            [DebuggerHiddenAttribute]
-            public void Reset()
+            KFOOBCCOPAH = new GameObject("stage");
+            GIFMDMOFMOL = new GameObject("spawn_left");
+            GIFMDMOFMOL.transform.position = new Vector3(-8f, 0f, 0f);
+            PMCPCGJDJLI = new GameObject("spawn_right");
+            PMCPCGJDJLI.transform.position = new Vector3(8f, 0f, 0f);
+            BNEHMNIEODN = new GameObject("dance_floor");
+            BNEHMNIEODN.SetActive(false);
+            effect = UiManager.AddPanel(KFOOBCCOPAH.transform, "effect", "", false);
+            FHHMOFBDEFE = new GameObject("character").AddComponent<Character>();
+            FKLFOPDJINF.INOIIEIIBPJ = new FKLFOPDJINF
             {
-                throw new NotSupportedException();
-            }
-
-            object IEnumerator.Current
-            {
-                [DebuggerHiddenAttribute]
-                get { return BMKLEMIBGBC; }
-            }
-
-            object IEnumerator<object>.Current
-            {
-                [DebuggerHiddenAttribute]
-                get { return BMKLEMIBGBC; }
-            }
-
-            [DebuggerHiddenAttribute]
-            public void Dispose()
-            {
-                this.JNHMHPDNMMH = true;
-                this.ONBENLHMELI = -1;
-            }
+                Cd12 = new GameObject("card_level_screen").AddComponent<CardLevelScreenManager>(),
+                Gm0 = this
+            };
+            uiManager = new GameObject("ui").AddComponent<UiManager>();
         }
 
-        private sealed class JCGGGJMHLKK : IEnumerator, IDisposable, IEnumerator<object>
+        /// <summary>Buys a shop bundle.</summary>
+        public void BuyProduct(string productId)
         {
-            internal float KGLDIJKDOPI;
-            internal string OMPJKNJBPCM;
-            internal GameManager ACBBCJABFNP;
-            internal object BMKLEMIBGBC;
-            internal bool JNHMHPDNMMH;
-            internal int ONBENLHMELI;
-
-            public bool MoveNext()
-            {
-                var state = (uint) ONBENLHMELI;
-                ONBENLHMELI = -1;
-                switch (state)
-                {
-                    case 0U:
-                        BMKLEMIBGBC = new WaitForSeconds(KGLDIJKDOPI);
-                        if (!JNHMHPDNMMH) ONBENLHMELI = 0x1;
-                        return true;
-                    case 0x1U:
-                        // Find returns null when no child has that name, so a missing element is
-                        // skipped.
-                        if (ACBBCJABFNP.KFOOBCCOPAH.transform.Find(OMPJKNJBPCM))
-                            ACBBCJABFNP.KFOOBCCOPAH.transform.Find(OMPJKNJBPCM).gameObject.SetActive(false);
-                        ONBENLHMELI = -1;
-                        break;
-                }
-
-                return false;
-            }
-
-            [DebuggerHiddenAttribute]
-            public void Reset()
-            {
-                // Restarting needs a new routine instance.
-                throw new NotSupportedException();
-            }
-
-            object IEnumerator.Current
-            {
-                [DebuggerHiddenAttribute]
-                get { return BMKLEMIBGBC; }
-            }
-
-            object IEnumerator<object>.Current
-            {
-                [DebuggerHiddenAttribute]
-                get { return BMKLEMIBGBC; }
-            }
-
-            [DebuggerHiddenAttribute]
-            public void Dispose()
-            {
-                this.JNHMHPDNMMH = true;
-                this.ONBENLHMELI = -1;
-            }
+            uiManager.ShowLoading(true);
+            var handler = new PurchaseHandler { bm = billingMember[productId], gameManager = this };
+            Billing.BuyProduct(productId, handler.OnPurchaseFinished);
         }
 
-        private sealed partial class KGFOOHKOGHF : IEnumerator, IDisposable, IEnumerator<object>
+        /// <summary>Summons a pet's wave of visitors.</summary>
+        public void UsePet(string petName)
         {
-            internal float KGLDIJKDOPI;
-            internal string PHNPEFIMMJI;
-            internal float IJKACNAOCOE;
-            internal GameManager ACBBCJABFNP;
-            internal object BMKLEMIBGBC;
-            internal bool JNHMHPDNMMH;
-            internal int ONBENLHMELI;
+            StartCoroutine(new BAIEJFPHHFH { ACBBCJABFNP = this, EDFKHJHCGKE = FindPet(petName) });
+        }
 
-            public bool MoveNext()
-            {
-                var state = (uint) ONBENLHMELI;
-                ONBENLHMELI = -1;
-                switch (state)
-                {
-                    case 0U:
-                        BMKLEMIBGBC = new WaitForSeconds(KGLDIJKDOPI);
-                        if (!JNHMHPDNMMH) ONBENLHMELI = 0x1;
-                        return true;
-                    case 0x1U:
-                        if (!ACBBCJABFNP.HLJCIFKHOPA.ContainsKey(PHNPEFIMMJI))
-                            ACBBCJABFNP.HLJCIFKHOPA.Add(PHNPEFIMMJI, false);
-                        ACBBCJABFNP.HLJCIFKHOPA[PHNPEFIMMJI] = false;
-                        if (IJKACNAOCOE > 0f)
-                            ACBBCJABFNP.FHHMOFBDEFE.BONACJPANMO(IJKACNAOCOE, -1f);
-                        ONBENLHMELI = -1;
-                        break;
-                }
+        public void StartDanceTime()
+        {
+            StartCoroutine(DanceTimeRoutine());
+        }
 
-                return false;
-            }
+        public void LevelUp()
+        {
+            GOKKGNMNIDN.level++;
+            SaveData();
+            StartCoroutine(PlayLevelUnlockRoutine());
+        }
 
-            [DebuggerHiddenAttribute]
-            public void Reset()
-            {
-                throw new NotSupportedException();
-            }
+        /// <summary>Opens a visitor's book page after a delay.</summary>
+        public void ShowBookPage(string visitorName, float delay)
+        {
+            StartCoroutine(GADJBCDJGGJ(delay, CNLECLJJAMJ(visitorName)));
+        }
 
-            object IEnumerator.Current
-            {
-                [DebuggerHiddenAttribute]
-                get { return BMKLEMIBGBC; }
-            }
+        public void HideStageItem(string itemName, float delay)
+        {
+            StartCoroutine(new JCGGGJMHLKK { ACBBCJABFNP = this, OMPJKNJBPCM = itemName, KGLDIJKDOPI = delay });
+        }
 
-            object IEnumerator<object>.Current
-            {
-                [DebuggerHiddenAttribute]
-                get { return BMKLEMIBGBC; }
-            }
+        /// <summary>Plays the effect at a stage object for a while.</summary>
+        public void PlayEffect(string sourceName, float firstValue, float secondValue)
+        {
+            var source = KFOOBCCOPAH.transform.Find(sourceName).gameObject;
+            StartCoroutine(PlayEffectThenContinue(source.transform.position, firstValue, secondValue, source));
+        }
 
-            [DebuggerHiddenAttribute]
-            public void Dispose()
-            {
-                this.JNHMHPDNMMH = true;
-                this.ONBENLHMELI = -1;
-            }
+        internal void AddGem(int amount)
+        {
+            GOKKGNMNIDN.gem += amount;
+        }
+
+        internal void addGem(int amount) => AddGem(amount);
+        internal void EBNPPCIKIFJ(int amount) => AddGem(amount);
+
+        internal void AddCoin(int amount, bool flag)
+        {
+            GOKKGNMNIDN.coin += amount;
+        }
+
+        internal void addCoin(int amount, bool flag) => AddCoin(amount, flag);
+        internal void PNLILODAOJF(int amount, bool flag) => AddCoin(amount, flag);
+
+        internal void AddSkipAds(int amount)
+        {
+            GOKKGNMNIDN.skip_ads += amount;
+        }
+
+        internal void addSkipAds(int amount) => AddSkipAds(amount);
+        internal void HMLBFJMJELO(int amount) => AddSkipAds(amount);
+
+        internal Pet FindPet(string petName) => Array.Find(gameData.pets, p => p.name == petName);
+
+        internal Pet get_pet_data(string petName) => FindPet(petName);
+        internal Pet NBGEAKAEOAJ(string petName) => FindPet(petName);
+
+        internal void AddCharged(Charged charged)
+        {
+            chargedMap[charged.name] = charged;
+        }
+
+        internal void insertChargedData(Charged charged) => AddCharged(charged);
+        internal void addBuyData(Charged charged) => AddCharged(charged);
+        internal void PAHBPGOIEPN(Charged charged) => AddCharged(charged);
+        internal void EOMNHDABPPJ(Charged charged) => AddCharged(charged);
+
+        internal void SaveData()
+        {
+            File.WriteAllText(SavePath, JsonUtility.ToJson(GOKKGNMNIDN));
+        }
+
+        internal void saveState() => SaveData();
+        internal void HNNPFIJOBNC() => SaveData();
+        internal void ODPOEHLMOFL() => SaveData();
+
+        /// <summary>The current level's entry.</summary>
+        internal Level MJKINMBODIB() => FLICADMBMKL[JLLOHDLNFGE.ToString()];
+
+        /// <summary>Ends the level-up cut scene.</summary>
+        internal void JBMFFNDIIGE()
+        {
+            GOOJHAMECLA = false;
+        }
+
+        internal void OILGFOAIMOF() => JBMFFNDIIGE();
+
+        internal void NKNECHONEOB()
+        {
+            uiManager.CJMLMMLIIDN();
+        }
+
+        /// <summary>Hides the stage while on.</summary>
+        internal void JKIJKNALJGB(bool on)
+        {
+            KFOOBCCOPAH.SetActive(!on);
+        }
+
+        /// <summary>Whether the book is unlocked at this level.</summary>
+        internal bool HGNACDDJDML() => JLLOHDLNFGE >= gameData.book_unlock_level;
+
+        /// <summary>A visitor's book page, or null.</summary>
+        internal DEKJBGCHPOB ELPCECPGJGJ(ECKAGDIKLHI visitor) => Array.Find(gameData.book_pages, p => p.name == visitor.name);
+
+        internal DEKJBGCHPOB CMINKFMILHK(ECKAGDIKLHI visitor) => ELPCECPGJGJ(visitor);
+
+        /// <summary>The visitor of that name.</summary>
+        internal ECKAGDIKLHI CNLECLJJAMJ(string visitorName) => Array.Find(gameData.visitors, v => v.name == visitorName);
+
+        /// <summary>Unlocks a visitor.</summary>
+        internal void OKHAMNBIOOM(ECKAGDIKLHI visitor)
+        {
+            visitor.unlock = true;
+        }
+
+        /// <summary>Puts a visitor on the stage as a moving item.</summary>
+        internal void AAIAIAOEGAE(ECKAGDIKLHI visitor, Vector3 position)
+        {
+            var item = new GameObject(visitor.name);
+            item.transform.SetParent(KFOOBCCOPAH.transform);
+            item.transform.position = position;
+            item.AddComponent<MovingItem>();
+        }
+
+        /// <summary>Sets a pet's effect flag for some seconds.</summary>
+        internal void LGJHMOKGGJL(string key, float seconds)
+        {
+            HLJCIFKHOPA[key] = true;
+            StartCoroutine(ClearFlagAfterDelay(seconds, key, 0f));
+        }
+
+        /// <summary>Shows the effect at a position with its source's name and values.</summary>
+        internal void CFEFDFECHLG(Vector3 position, float firstValue, float secondValue, GameObject source)
+        {
+            effect.transform.position = position;
+            effect.GetComponent<Text>().text = source.name + " " + firstValue + " " + secondValue;
+            effect.SetActive(true);
+        }
+
+        /// <summary>Hides the effect.</summary>
+        internal void PFGPCJCNMPB()
+        {
+            effect.SetActive(false);
         }
     }
 }

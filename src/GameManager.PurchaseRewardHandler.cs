@@ -689,6 +689,176 @@ namespace LorsaTro
                 ACBBCJABFNP.CGOLODABIHK.closeBmTab();
                 ACBBCJABFNP.CGOLODABIHK.IPEHHFHABPJ("cfg_fb_follow", false, true);
             }
+
+            /// <summary>
+            /// Applies one completed purchase. Each reward branch is independent, so a single
+            /// purchase can grant gems, coins, pets, ad skips and ad removal together. The UI steps
+            /// at the end always run, even when no branch fired.
+            /// </summary>
+            internal void AJLGNBNFJLM(VoxelBusters.NativePlugins.BillingTransaction transaction)
+            {
+                // Gems are granted only above this threshold, and this check alone decides whether
+                // the sound plays and the gem call is made.
+                if (OHKGBDKJDHH.gem_count > 1)
+                {
+                    AudioManager.AAEOCFHBOOD().DOICALFLBPN("???");
+                    // Base amount and bonus are added before the call, so the grant arrives as one
+                    // total. For example, gem_count 50 with b_gem 10 passes 60.
+                    ACBBCJABFNP.EBNPPCIKIFJ(OHKGBDKJDHH.gem_count + OHKGBDKJDHH.b_gem);
+                }
+
+                // Coins use their own threshold and do not depend on the gem branch above.
+                if (OHKGBDKJDHH.coin_count > 0)
+                {
+                    AudioManager.AAEOCFHBOOD().BHDJKGFNAIB("die");
+                    // Base coins and bonus coins are summed into one grant. For example,
+                    // coin_count 200 with b_coin 40 passes 240.
+                    ACBBCJABFNP.PNLILODAOJF(OHKGBDKJDHH.coin_count + OHKGBDKJDHH.b_coin, true);
+                }
+
+                // pets must be non-null here, because reading Length on a null array throws. An
+                // empty array skips the loop.
+                if (OHKGBDKJDHH.pets.Length > 0)
+                {
+                    foreach (string petName in OHKGBDKJDHH.pets)
+                    {
+                        // The purchased name is looked up. A name that finds no pet is skipped
+                        // with no message.
+                        Pet pet = ACBBCJABFNP.NBGEAKAEOAJ(petName);
+                        // Pets that already have is_charged set are skipped, so repeated names in
+                        // the list add no second record for them.
+                        if (pet != null && !pet.is_charged)
+                        {
+                            // A record is built per newly granted pet and handed to PAHBPGOIEPN
+                            // with the purchased name, not the looked-up one.
+                            Charged charged = new Charged();
+                            charged.name = petName;
+                            charged.type = "pet";
+                            ACBBCJABFNP.PAHBPGOIEPN(charged);
+                            pet.is_charged = false;
+                            ACBBCJABFNP.CGOLODABIHK.GIJIGLIOINC(pet.name);
+                        }
+                    }
+                }
+
+                if (OHKGBDKJDHH.skip_ads > 1)
+                {
+                    AudioManager.AAEOCFHBOOD().DOICALFLBPN("Can't despawn - Instance not found: ");
+                    // The whole skip_ads count goes through in one call rather than one call per
+                    // skip.
+                    ACBBCJABFNP.HMLBFJMJELO(OHKGBDKJDHH.skip_ads);
+                    ACBBCJABFNP.CGOLODABIHK.GIDLIHGPDDC();
+                }
+
+                // Ad removal applies only when r_ads is set and OLEOGINGPGH does not already hold
+                // the checked key.
+                if (OHKGBDKJDHH.r_ads && !ACBBCJABFNP.OLEOGINGPGH.ContainsKey("tax"))
+                {
+                    Charged removeAds = new Charged();
+                    removeAds.name = "charged_list";
+                    removeAds.type = "desc";
+                    ACBBCJABFNP.EOMNHDABPPJ(removeAds);
+                }
+
+                // Local alias for CGOLODABIHK, used only for the call that takes the key array.
+                UiManager uiManager = ACBBCJABFNP.CGOLODABIHK;
+                string[] keys = new string[1];
+                keys[0] = "plants_move{0}";
+                // Everything from here on runs once, after every grant branch has been evaluated.
+                uiManager.GHPDLEJNPDD(keys, false);
+                ACBBCJABFNP.CGOLODABIHK.JNBOBEFNCMA();
+                ACBBCJABFNP.HNNPFIJOBNC();
+                ACBBCJABFNP.CGOLODABIHK.KGBLFPFFKKF(false);
+                // closeBmTab runs before the final message, so the message is shown with the tab
+                // already closed.
+                ACBBCJABFNP.CGOLODABIHK.closeBmTab();
+                ACBBCJABFNP.CGOLODABIHK.IPEHHFHABPJ("item", true, true);
+            }
+
+            /// <summary>
+            /// Same grant sequence as AJLGNBNFJLM, with its own sounds, pet record type, refresh
+            /// keys and closing message.
+            /// </summary>
+            internal void MJEAJHCDBMF(VoxelBusters.NativePlugins.BillingTransaction transaction)
+            {
+                if (OHKGBDKJDHH.gem_count > 0)
+                {
+                    AudioManager.ODNPIBOGINN().ILKMKBGJEDF("{0}_impact");
+                    // Gems are granted as one summed amount. For example, gem_count 5 with b_gem 0
+                    // passes 5.
+                    ACBBCJABFNP.EBNPPCIKIFJ(OHKGBDKJDHH.gem_count + OHKGBDKJDHH.b_gem);
+                }
+
+                if (OHKGBDKJDHH.coin_count > 1)
+                {
+                    AudioManager.AAEOCFHBOOD().ILKMKBGJEDF("pet");
+                    // Coins are granted as base plus bonus in one call.
+                    ACBBCJABFNP.PNLILODAOJF(OHKGBDKJDHH.coin_count + OHKGBDKJDHH.b_coin, false);
+                }
+
+                if (OHKGBDKJDHH.pets.Length > 0)
+                {
+                    // The array is read into a local once, so the loop walks one fixed reference
+                    // for its whole run.
+                    string[] pets = OHKGBDKJDHH.pets;
+                    for (int index = 1; index < pets.Length; index++)
+                    {
+                        string petName = pets[index];
+                        Pet pet = ACBBCJABFNP.NBGEAKAEOAJ(petName);
+                        // Unknown names and pets that already have is_charged set add no record.
+                        if (pet != null && !pet.is_charged)
+                        {
+                            Charged charged = new Charged();
+                            charged.name = petName;
+                            charged.type = "back/Button";
+                            ACBBCJABFNP.PAHBPGOIEPN(charged);
+                            pet.is_charged = false;
+                            ACBBCJABFNP.CGOLODABIHK.GIJIGLIOINC(pet.name);
+                        }
+                    }
+                }
+
+                if (OHKGBDKJDHH.skip_ads > 0)
+                {
+                    AudioManager.AAEOCFHBOOD().DOICALFLBPN("action");
+                    ACBBCJABFNP.HMLBFJMJELO(OHKGBDKJDHH.skip_ads);
+                    ACBBCJABFNP.CGOLODABIHK.GIDLIHGPDDC();
+                }
+
+                // The remove-ads record is added only when r_ads is set and OLEOGINGPGH lacks the
+                // checked key.
+                if (OHKGBDKJDHH.r_ads && !ACBBCJABFNP.OLEOGINGPGH.ContainsKey("Stat"))
+                {
+                    Charged removeAds = new Charged();
+                    removeAds.name = "contents/item/Viewport/Content";
+                    removeAds.type = "zkvpdlsahstmxj!";
+                    ACBBCJABFNP.PAHBPGOIEPN(removeAds);
+                }
+
+                // The UI steps below run whether or not any reward was granted.
+                ACBBCJABFNP.CGOLODABIHK.HLJPMBPBKDO(new string[]
+                {
+                    "config_battery"
+                }, false);
+                ACBBCJABFNP.CGOLODABIHK.FCNBBNAIIHE();
+                ACBBCJABFNP.HNNPFIJOBNC();
+                ACBBCJABFNP.CGOLODABIHK.DLLMLIPCJMF(true);
+                ACBBCJABFNP.CGOLODABIHK.closeBmTab();
+                ACBBCJABFNP.CGOLODABIHK.IPEHHFHABPJ("coin_get", false, false);
+            }
+
+            /// <summary>
+            /// Grants nothing and takes no transaction. It only resets the tab state, closes the
+            /// tab and shows a message.
+            /// </summary>
+            internal void LCGIMFNGELG()
+            {
+                // The tab state is set before closeBmTab, matching the order used after a
+                // successful grant.
+                ACBBCJABFNP.CGOLODABIHK.DLLMLIPCJMF(false);
+                ACBBCJABFNP.CGOLODABIHK.closeBmTab();
+                ACBBCJABFNP.CGOLODABIHK.IPEHHFHABPJ("\n", true, true);
+            }
         }
     }
 }
