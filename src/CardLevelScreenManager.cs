@@ -16,7 +16,7 @@ namespace LorsaTro
         /// <summary>Opens the screen at the current level.</summary>
         public void HKOJFNJAIFD()
         {
-            panel.GetComponent<Text>().text = "level " + FKLFOPDJINF.INOIIEIIBPJ.Gm0.JLLOHDLNFGE;
+            panel.GetComponent<Text>().text = "level " + FKLFOPDJINF.INOIIEIIBPJ.Gm0.playerLevel;
             panel.SetActive(true);
         }
     }

@@ -7,14 +7,14 @@ namespace LorsaTro {
     public partial class GameManager : MonoBehaviour {
 #pragma warning disable 0414
 
-        private IEnumerator GADJBCDJGGJ(float delay, ECKAGDIKLHI unlockKey) {
+        private IEnumerator ShowBookPageRoutine(float delay, ECKAGDIKLHI unlockKey) {
             // This check runs before any waiting, so when it fails the coroutine ends at once
             // without delay.
-            if (!HGNACDDJDML()) {
+            if (!IsBookUnlocked()) {
                 CGOLODABIHK.IPEHHFHABPJ("ui/book_unlock_lv", false, true);
                 yield break;
             }
-            DEKJBGCHPOB unlockEntry = ELPCECPGJGJ(unlockKey);
+            DEKJBGCHPOB unlockEntry = FindBookPage(unlockKey);
             // A null entry ends the coroutine immediately, with no wait and no call.
             if (unlockEntry != null) {
                 yield return new WaitForSeconds(delay);

@@ -73,13 +73,13 @@ namespace LorsaTro
                 switch (num)
                 {
                     case 0u:
-                        if (!this.ACBBCJABFNP.HGNACDDJDML())
+                        if (!this.ACBBCJABFNP.IsBookUnlocked())
                         {
                             this.ACBBCJABFNP.CGOLODABIHK.IPEHHFHABPJ("plants_move{0}", true, true);
                         }
                         else
                         {
-                            this.OKFJBMEOJEC = this.ACBBCJABFNP.ELPCECPGJGJ(this.KIABMFHMGPJ);
+                            this.OKFJBMEOJEC = this.ACBBCJABFNP.FindBookPage(this.KIABMFHMGPJ);
                             if (this.OKFJBMEOJEC == null)
                             {
                                 break;
@@ -117,13 +117,13 @@ namespace LorsaTro
                 switch (num)
                 {
                     case 0u:
-                        if (!this.ACBBCJABFNP.HGNACDDJDML())
+                        if (!this.ACBBCJABFNP.IsBookUnlocked())
                         {
                             this.ACBBCJABFNP.CGOLODABIHK.IPEHHFHABPJ("ui/tt_water1", false, true);
                         }
                         else
                         {
-                            this.OKFJBMEOJEC = this.ACBBCJABFNP.CMINKFMILHK(this.KIABMFHMGPJ);
+                            this.OKFJBMEOJEC = this.ACBBCJABFNP.FindBookPage(this.KIABMFHMGPJ);
                             if (this.OKFJBMEOJEC == null)
                             {
                                 break;
@@ -189,9 +189,9 @@ namespace LorsaTro
                 switch (num)
                 {
                     case 0u:
-                        // When HGNACDDJDML is false, the message is shown at once and the
+                        // When IsBookUnlocked is false, the message is shown at once and the
                         // coroutine ends with no wait and no panel.
-                        if (!this.ACBBCJABFNP.HGNACDDJDML())
+                        if (!this.ACBBCJABFNP.IsBookUnlocked())
                         {
                             this.ACBBCJABFNP.CGOLODABIHK.IPEHHFHABPJ("ui/msg_no_ads", true, true);
                         }
@@ -199,7 +199,7 @@ namespace LorsaTro
                         {
                             // Looked up before waiting, so the panel that opens later is the one
                             // found now.
-                            this.OKFJBMEOJEC = this.ACBBCJABFNP.CMINKFMILHK(this.KIABMFHMGPJ);
+                            this.OKFJBMEOJEC = this.ACBBCJABFNP.FindBookPage(this.KIABMFHMGPJ);
                             // A null result ends the coroutine with no wait and no message.
                             if (this.OKFJBMEOJEC == null)
                             {
@@ -287,13 +287,13 @@ namespace LorsaTro
                 switch (num)
                 {
                     case 0u:
-                        if (!this.ACBBCJABFNP.HGNACDDJDML())
+                        if (!this.ACBBCJABFNP.IsBookUnlocked())
                         {
                             this.ACBBCJABFNP.CGOLODABIHK.IPEHHFHABPJ("ui_coin", false, true);
                         }
                         else
                         {
-                            this.OKFJBMEOJEC = this.ACBBCJABFNP.ELPCECPGJGJ(this.KIABMFHMGPJ);
+                            this.OKFJBMEOJEC = this.ACBBCJABFNP.FindBookPage(this.KIABMFHMGPJ);
                             if (this.OKFJBMEOJEC == null)
                             {
                                 break;
@@ -327,13 +327,13 @@ namespace LorsaTro
                 switch (num)
                 {
                     case 0u:
-                        if (!this.ACBBCJABFNP.HGNACDDJDML())
+                        if (!this.ACBBCJABFNP.IsBookUnlocked())
                         {
                             this.ACBBCJABFNP.CGOLODABIHK.IPEHHFHABPJ("promo", true, false);
                         }
                         else
                         {
-                            this.OKFJBMEOJEC = this.ACBBCJABFNP.CMINKFMILHK(this.KIABMFHMGPJ);
+                            this.OKFJBMEOJEC = this.ACBBCJABFNP.FindBookPage(this.KIABMFHMGPJ);
                             if (this.OKFJBMEOJEC == null)
                             {
                                 break;
@@ -414,13 +414,13 @@ namespace LorsaTro
                 switch (num)
                 {
                     case 0u:
-                        if (!this.ACBBCJABFNP.HGNACDDJDML())
+                        if (!this.ACBBCJABFNP.IsBookUnlocked())
                         {
                             this.ACBBCJABFNP.CGOLODABIHK.IPEHHFHABPJ("tax_price", false, true);
                         }
                         else
                         {
-                            this.OKFJBMEOJEC = this.ACBBCJABFNP.CMINKFMILHK(this.KIABMFHMGPJ);
+                            this.OKFJBMEOJEC = this.ACBBCJABFNP.FindBookPage(this.KIABMFHMGPJ);
                             if (this.OKFJBMEOJEC == null)
                             {
                                 break;
@@ -448,13 +448,13 @@ namespace LorsaTro
                 switch (num)
                 {
                     case 0u:
-                        if (!this.ACBBCJABFNP.HGNACDDJDML())
+                        if (!this.ACBBCJABFNP.IsBookUnlocked())
                         {
                             this.ACBBCJABFNP.CGOLODABIHK.IPEHHFHABPJ("coin_get", false, false);
                         }
                         else
                         {
-                            this.OKFJBMEOJEC = this.ACBBCJABFNP.CMINKFMILHK(this.KIABMFHMGPJ);
+                            this.OKFJBMEOJEC = this.ACBBCJABFNP.FindBookPage(this.KIABMFHMGPJ);
                             if (this.OKFJBMEOJEC == null)
                             {
                                 break;
@@ -504,13 +504,13 @@ namespace LorsaTro
                 switch (num)
                 {
                     case 0u:
-                        if (!this.ACBBCJABFNP.HGNACDDJDML())
+                        if (!this.ACBBCJABFNP.IsBookUnlocked())
                         {
                             this.ACBBCJABFNP.CGOLODABIHK.IPEHHFHABPJ("open", false, false);
                         }
                         else
                         {
-                            this.OKFJBMEOJEC = this.ACBBCJABFNP.ELPCECPGJGJ(this.KIABMFHMGPJ);
+                            this.OKFJBMEOJEC = this.ACBBCJABFNP.FindBookPage(this.KIABMFHMGPJ);
                             if (this.OKFJBMEOJEC == null)
                             {
                                 break;
@@ -544,13 +544,13 @@ namespace LorsaTro
                 switch (num)
                 {
                     case 0u:
-                        if (!this.ACBBCJABFNP.HGNACDDJDML())
+                        if (!this.ACBBCJABFNP.IsBookUnlocked())
                         {
                             this.ACBBCJABFNP.CGOLODABIHK.IPEHHFHABPJ("plants_speech", true, false);
                         }
                         else
                         {
-                            this.OKFJBMEOJEC = this.ACBBCJABFNP.CMINKFMILHK(this.KIABMFHMGPJ);
+                            this.OKFJBMEOJEC = this.ACBBCJABFNP.FindBookPage(this.KIABMFHMGPJ);
                             if (this.OKFJBMEOJEC == null)
                             {
                                 break;
@@ -589,13 +589,13 @@ namespace LorsaTro
                 switch (num)
                 {
                     case 0u:
-                        if (!this.ACBBCJABFNP.HGNACDDJDML())
+                        if (!this.ACBBCJABFNP.IsBookUnlocked())
                         {
                             this.ACBBCJABFNP.CGOLODABIHK.IPEHHFHABPJ("stim", false, true);
                         }
                         else
                         {
-                            this.OKFJBMEOJEC = this.ACBBCJABFNP.ELPCECPGJGJ(this.KIABMFHMGPJ);
+                            this.OKFJBMEOJEC = this.ACBBCJABFNP.FindBookPage(this.KIABMFHMGPJ);
                             if (this.OKFJBMEOJEC == null)
                             {
                                 break;
@@ -635,13 +635,13 @@ namespace LorsaTro
                 switch (num)
                 {
                     case 0u:
-                        if (!this.ACBBCJABFNP.HGNACDDJDML())
+                        if (!this.ACBBCJABFNP.IsBookUnlocked())
                         {
                             this.ACBBCJABFNP.CGOLODABIHK.IPEHHFHABPJ("<color=blue>{0}</color> => <color=red>{1}</color>", true, true);
                         }
                         else
                         {
-                            this.OKFJBMEOJEC = this.ACBBCJABFNP.CMINKFMILHK(this.KIABMFHMGPJ);
+                            this.OKFJBMEOJEC = this.ACBBCJABFNP.FindBookPage(this.KIABMFHMGPJ);
                             if (this.OKFJBMEOJEC == null)
                             {
                                 break;
@@ -669,13 +669,13 @@ namespace LorsaTro
                 switch (num)
                 {
                     case 0u:
-                        if (!this.ACBBCJABFNP.HGNACDDJDML())
+                        if (!this.ACBBCJABFNP.IsBookUnlocked())
                         {
                             this.ACBBCJABFNP.CGOLODABIHK.IPEHHFHABPJ("ui/msg_unlock", false, false);
                         }
                         else
                         {
-                            this.OKFJBMEOJEC = this.ACBBCJABFNP.CMINKFMILHK(this.KIABMFHMGPJ);
+                            this.OKFJBMEOJEC = this.ACBBCJABFNP.FindBookPage(this.KIABMFHMGPJ);
                             if (this.OKFJBMEOJEC == null)
                             {
                                 break;
@@ -737,13 +737,13 @@ namespace LorsaTro
                 switch (num)
                 {
                     case 0u:
-                        if (!this.ACBBCJABFNP.HGNACDDJDML())
+                        if (!this.ACBBCJABFNP.IsBookUnlocked())
                         {
                             this.ACBBCJABFNP.CGOLODABIHK.IPEHHFHABPJ("ui/item_cooltime", false, true);
                         }
                         else
                         {
-                            this.OKFJBMEOJEC = this.ACBBCJABFNP.ELPCECPGJGJ(this.KIABMFHMGPJ);
+                            this.OKFJBMEOJEC = this.ACBBCJABFNP.FindBookPage(this.KIABMFHMGPJ);
                             if (this.OKFJBMEOJEC == null)
                             {
                                 break;
@@ -799,13 +799,13 @@ namespace LorsaTro
                 switch (num)
                 {
                     case 0u:
-                        if (!this.ACBBCJABFNP.HGNACDDJDML())
+                        if (!this.ACBBCJABFNP.IsBookUnlocked())
                         {
                             this.ACBBCJABFNP.CGOLODABIHK.IPEHHFHABPJ("no stim level stat", true, false);
                         }
                         else
                         {
-                            this.OKFJBMEOJEC = this.ACBBCJABFNP.CMINKFMILHK(this.KIABMFHMGPJ);
+                            this.OKFJBMEOJEC = this.ACBBCJABFNP.FindBookPage(this.KIABMFHMGPJ);
                             if (this.OKFJBMEOJEC == null)
                             {
                                 break;
@@ -833,13 +833,13 @@ namespace LorsaTro
                 switch (num)
                 {
                     case 0u:
-                        if (!this.ACBBCJABFNP.HGNACDDJDML())
+                        if (!this.ACBBCJABFNP.IsBookUnlocked())
                         {
                             this.ACBBCJABFNP.CGOLODABIHK.IPEHHFHABPJ("Canvas/Image", true, false);
                         }
                         else
                         {
-                            this.OKFJBMEOJEC = this.ACBBCJABFNP.ELPCECPGJGJ(this.KIABMFHMGPJ);
+                            this.OKFJBMEOJEC = this.ACBBCJABFNP.FindBookPage(this.KIABMFHMGPJ);
                             if (this.OKFJBMEOJEC == null)
                             {
                                 break;
@@ -917,13 +917,13 @@ namespace LorsaTro
                 switch (num)
                 {
                     case 0u:
-                        if (!this.ACBBCJABFNP.HGNACDDJDML())
+                        if (!this.ACBBCJABFNP.IsBookUnlocked())
                         {
                             this.ACBBCJABFNP.CGOLODABIHK.IPEHHFHABPJ("exp", false, false);
                         }
                         else
                         {
-                            this.OKFJBMEOJEC = this.ACBBCJABFNP.ELPCECPGJGJ(this.KIABMFHMGPJ);
+                            this.OKFJBMEOJEC = this.ACBBCJABFNP.FindBookPage(this.KIABMFHMGPJ);
                             if (this.OKFJBMEOJEC == null)
                             {
                                 break;
@@ -983,13 +983,13 @@ namespace LorsaTro
                 switch (num)
                 {
                     case 0u:
-                        if (!this.ACBBCJABFNP.HGNACDDJDML())
+                        if (!this.ACBBCJABFNP.IsBookUnlocked())
                         {
                             this.ACBBCJABFNP.CGOLODABIHK.IPEHHFHABPJ("ui/tip_6", true, true);
                         }
                         else
                         {
-                            this.OKFJBMEOJEC = this.ACBBCJABFNP.CMINKFMILHK(this.KIABMFHMGPJ);
+                            this.OKFJBMEOJEC = this.ACBBCJABFNP.FindBookPage(this.KIABMFHMGPJ);
                             if (this.OKFJBMEOJEC == null)
                             {
                                 break;
@@ -1027,13 +1027,13 @@ namespace LorsaTro
                 switch (num)
                 {
                     case 0u:
-                        if (!this.ACBBCJABFNP.HGNACDDJDML())
+                        if (!this.ACBBCJABFNP.IsBookUnlocked())
                         {
                             this.ACBBCJABFNP.CGOLODABIHK.IPEHHFHABPJ("Prefab in pool empty! No Preload happening. Please check references.", false, false);
                         }
                         else
                         {
-                            this.OKFJBMEOJEC = this.ACBBCJABFNP.CMINKFMILHK(this.KIABMFHMGPJ);
+                            this.OKFJBMEOJEC = this.ACBBCJABFNP.FindBookPage(this.KIABMFHMGPJ);
                             if (this.OKFJBMEOJEC == null)
                             {
                                 break;

@@ -10,10 +10,10 @@ namespace LorsaTro
 			LogManager.PECCGNJKLFA().KEGDEPLOEJK();
 			AudioManager.AAEOCFHBOOD().BJEBHLJFHML("bg");
 			AudioManager.AAEOCFHBOOD().DOICALFLBPN("dance");
-			this.NPLFMOLDGEA = true;
-			this.FHHMOFBDEFE.BNIGBEJLAEF(delay);
+			this.isDanceTime = true;
+			this.character.BNIGBEJLAEF(delay);
 			yield return new WaitForSeconds(delay);
-			if (!this.GOKKGNMNIDN.events_dance_time)
+			if (!this.userData.events_dance_time)
 			{
 				this.CGOLODABIHK.MNNNOINJMDN(new OIPDENGDFEL
 				{
@@ -21,18 +21,18 @@ namespace LorsaTro
 					KHKINNFLFDA = "ui/info_dance_time",
 					KIABMFHMGPJ = "etc"
 				});
-				this.GOKKGNMNIDN.events_dance_time = true;
-				this.ODPOEHLMOFL();
+				this.userData.events_dance_time = true;
+				this.SaveData();
 			}
 			this.CGOLODABIHK.DBAACHJCLAD();
-			this.JKIJKNALJGB(true);
-			this.BNEHMNIEODN.SetActive(true);
-			yield return new WaitForSeconds(this.IINNEOGDDKA);
+			this.HideStage(true);
+			this.danceFloor.SetActive(true);
+			yield return new WaitForSeconds(this.danceTimeLength);
 			this.CGOLODABIHK.DFCGOCAKDNH();
-			this.FHHMOFBDEFE.BFLKJPIHOGL();
-			this.BNEHMNIEODN.SetActive(false);
-			this.NPLFMOLDGEA = false;
-			this.JKIJKNALJGB(false);
+			this.character.BFLKJPIHOGL();
+			this.danceFloor.SetActive(false);
+			this.isDanceTime = false;
+			this.HideStage(false);
 			AudioManager.AAEOCFHBOOD().BJEBHLJFHML("dance");
 			AudioManager.AAEOCFHBOOD().DOICALFLBPN("bg");
 		}

@@ -8,24 +8,24 @@ namespace LorsaTro
         private IEnumerator ClearFlagAfterDelay(float delay, string key, float amount)
         {
             yield return new WaitForSeconds(delay);
-            if (!HLJCIFKHOPA.ContainsKey(key))
+            if (!effectFlags.ContainsKey(key))
             {
-                HLJCIFKHOPA.Add(key, false);
+                effectFlags.Add(key, false);
             }
-            HLJCIFKHOPA[key] = false;
+            effectFlags[key] = false;
             // Zero or negative amounts skip the follow-up change, so only the flag is cleared.
             if (amount > 0f)
             {
-                FHHMOFBDEFE.BONACJPANMO(amount, -1f);
+                character.BONACJPANMO(amount, -1f);
             }
         }
 
         private IEnumerator PlayEffectThenContinue(Vector3 position, float firstValue, float secondValue, GameObject source)
         {
-            CFEFDFECHLG(position, firstValue, secondValue, source);
+            ShowEffect(position, firstValue, secondValue, source);
             // WaitForSeconds counts scaled time, so a zero timeScale stalls the game here.
             yield return new WaitForSeconds(3f);
-            PFGPCJCNMPB();
+            HideEffect();
         }
     }
 }

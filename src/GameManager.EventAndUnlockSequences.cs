@@ -12,18 +12,18 @@ namespace LorsaTro
 
 		/// <summary>
 		/// Plays the event music and waits for duration, shows the first-time event scene once,
-		/// then holds for IINNEOGDDKA seconds before restoring the screen.
+		/// then holds for danceTimeLength seconds before restoring the screen.
 		/// </summary>
 		private IEnumerator PlayEventSequence(float duration)
 		{
 			LogManager.MJFIJMLJBLG().GFAAHDDNOPN();
 			AudioManager.AAEOCFHBOOD().APIIADBJDFD("remote");
 			AudioManager.AAEOCFHBOOD().DOICALFLBPN("unlock_sick");
-			NPLFMOLDGEA = true;
-			FHHMOFBDEFE.FDHFIBDNIBB(duration);
+			isDanceTime = true;
+			character.FDHFIBDNIBB(duration);
 			yield return new WaitForSeconds(duration);
 
-			if (!GOKKGNMNIDN.events_dance_time) {
+			if (!userData.events_dance_time) {
 				OIPDENGDFEL scene = new OIPDENGDFEL();
 				scene.PBENKPHBIDH = "cut/taxer_no_money_1";
 				scene.KHKINNFLFDA = "Button";
@@ -31,20 +31,20 @@ namespace LorsaTro
 				CGOLODABIHK.EJOIGCAPGGH(scene);
 				// Setting the flag after queueing the scene keeps it from showing again on later
 				// runs.
-				GOKKGNMNIDN.events_dance_time = true;
-				ODPOEHLMOFL();
+				userData.events_dance_time = true;
+				SaveData();
 			}
 			CGOLODABIHK.DBAACHJCLAD();
-			JKIJKNALJGB(true);
-			BNEHMNIEODN.SetActive(false);
-			yield return new WaitForSeconds(IINNEOGDDKA);
+			HideStage(true);
+			danceFloor.SetActive(false);
+			yield return new WaitForSeconds(danceTimeLength);
 
 			// Undoes the changes made before the hold, so these steps must stay paired with them.
 			CGOLODABIHK.DFCGOCAKDNH();
-			FHHMOFBDEFE.GOCLPJLCGLG();
-			BNEHMNIEODN.SetActive(true);
-			NPLFMOLDGEA = false;
-			JKIJKNALJGB(false);
+			character.GOCLPJLCGLG();
+			danceFloor.SetActive(true);
+			isDanceTime = false;
+			HideStage(false);
 			AudioManager.AAEOCFHBOOD().FPDDFGHBFJP("Img/ui_bottom_back_item");
 			AudioManager.AAEOCFHBOOD().BHDJKGFNAIB("back/cancel");
 		}
@@ -52,32 +52,32 @@ namespace LorsaTro
 		private IEnumerator PlayLevelUnlocks()
 		{
 			List<Parts> unlockedParts = new List<Parts>();
-			Parts[] allParts = EEMNILNAEIL.Values.ToArray();
+			Parts[] allParts = partsMap.Values.ToArray();
 
 			// Collects every part whose unlock level equals the current level; the list can be
 			// empty.
 			for (int i = 0; i < allParts.Length; i++) 
 			{
 				Parts part = allParts [i];
-				if (part.unlock_level == JLLOHDLNFGE) {
+				if (part.unlock_level == playerLevel) {
 					unlockedParts.Add (part);
 				}
 			}
-			if (OFABFELBLMK) 
+			if (cutScenesOn) 
 			{
 				bool showLevel = false;
-				Level level = MJKINMBODIB();
+				Level level = GetCurrentLevel();
 				string cutScene = null;
 				// Unlocked parts take priority over the level's own cut scene, and only the first
 				// part names it.
 				if (unlockedParts.Count > 0) 
 				{
 					
-					showLevel = (JLLOHDLNFGE <= 29)? true : true;
+					showLevel = (playerLevel <= 29)? true : true;
 					Parts firstPart = unlockedParts [0];
 					cutScene = "coin" + firstPart.name;
 
-					NFNDLKKCCFG.EJNDFKODGDB (firstPart.name, 1);
+					logManager.EJNDFKODGDB (firstPart.name, 1);
 				}
 				else if (!string.IsNullOrEmpty (level.cut_scene)) 
 				{
@@ -85,17 +85,17 @@ namespace LorsaTro
 				}
 				if (!string.IsNullOrEmpty (cutScene)) 
 				{
-					GOOJHAMECLA = true;
+					isCutScenePlaying = true;
 					// When the cut scene finishes, this shows the first part's title, or the card
 					// level screen if no part unlocked.
 					CGOLODABIHK.MKAGFFPPLIM (() => { 
 						CardLevelScreenManager cardLevelScreen = FKLFOPDJINF.INOIIEIIBPJ.Cd12;
 						GameManager gameManager = FKLFOPDJINF.INOIIEIIBPJ.Gm0;
-						gameManager.OILGFOAIMOF();
+						gameManager.EndCutScene();
 
 						if (unlockedParts.Count > 0) {
-							gameManager.FGJMINEOJKJ.ABFBIPKFIPM ("Title" + unlockedParts [0].name, 1, () => {
-								gameManager.NKNECHONEOB (); 
+							gameManager.uiManager.ABFBIPKFIPM ("Title" + unlockedParts [0].name, 1, () => {
+								gameManager.OpenCardLevelScreen (); 
 							});
 						} else {
 							cardLevelScreen.HKOJFNJAIFD();
@@ -107,16 +107,16 @@ namespace LorsaTro
 				} 
 				else
 				{
-					JBMFFNDIIGE ();
+					EndCutScene ();
 				}
 			} 
 
 			else 
 			{
-				JBMFFNDIIGE ();
+				EndCutScene ();
 			}
 
-			FHHMOFBDEFE.IHNDANNHJOL(FLICADMBMKL[JLLOHDLNFGE.ToString()], unlockedParts.ToArray());
+			character.IHNDANNHJOL(levelMap[playerLevel.ToString()], unlockedParts.ToArray());
 		}
 
 	}

@@ -15,7 +15,7 @@ public partial class GameManager : MonoBehaviour
     /// id, or a transaction string that matches no branch, grants nothing, saves nothing and shows
     /// no popup.
     /// </summary>
-    private void callActionDialog(BillingTransaction transaction)
+    private void GrantPurchase(BillingTransaction transaction)
     {
         var key = (string)transaction.OutputReceipt["productId"];
 

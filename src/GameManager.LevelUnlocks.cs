@@ -7,33 +7,33 @@ namespace LorsaTro {
     public partial class GameManager : MonoBehaviour {
         private IEnumerator PlayLevelUnlockRoutine() {
             List<Parts> list = new List<Parts>();
-            Parts[] array = EEMNILNAEIL.Values.ToArray();
+            Parts[] array = partsMap.Values.ToArray();
             for (int i = 0; i < array.Length; i++) {
                 Parts parts = array[i];
-                if (parts.unlock_level == JLLOHDLNFGE) {
+                if (parts.unlock_level == playerLevel) {
                     list.Add(parts);
                 }
             }
-            if (OFABFELBLMK) {
+            if (cutScenesOn) {
                 bool pastLevelTen = false;
-                Level level = MJKINMBODIB();
+                Level level = GetCurrentLevel();
                 string text = null;
                 if (list.Count > 0) {
                     // Stays false for a level's own scene, so the extra call only follows part
                     // scenes past level 10.
-                    pastLevelTen = JLLOHDLNFGE > 10;
+                    pastLevelTen = playerLevel > 10;
                     // Only the first matching part gets a scene; the others appear only in the
                     // popup.
                     string locationId = "parts_" + list[0].name;
-                    NFNDLKKCCFG.EJNDFKODGDB(list[0].name, 1);
+                    logManager.EJNDFKODGDB(list[0].name, 1);
                     text = locationId;
                 } else if (!string.IsNullOrEmpty(level.cut_scene)) {
                     text = level.cut_scene;
                 }
                 if (!string.IsNullOrEmpty(text)) {
-                    GOOJHAMECLA = true;
+                    isCutScenePlaying = true;
                     CGOLODABIHK.MKAGFFPPLIM(delegate {
-                        JBMFFNDIIGE();
+                        EndCutScene();
                         if (pastLevelTen) {
                             CGOLODABIHK.CJMLMMLIIDN();
                         }
@@ -42,13 +42,13 @@ namespace LorsaTro {
                     // callback.
                     yield return new WaitForSeconds(0.5f);
                 } else {
-                    JBMFFNDIIGE();
+                    EndCutScene();
                 }
             } else {
-                JBMFFNDIIGE();
+                EndCutScene();
             }
             // Runs on every path, with an empty array when no part unlocks.
-            FHHMOFBDEFE.AEGAPFPJBBB(FLICADMBMKL[JLLOHDLNFGE.ToString()], list.ToArray());
+            character.AEGAPFPJBBB(levelMap[playerLevel.ToString()], list.ToArray());
         }
     }
 }

@@ -44,7 +44,7 @@ namespace LorsaTro
                         OBHKCKNJBAG = EDFKHJHCGKE.EHDDLHLBMOC();
                         // The total passed is the 1 s opening wait plus the spawn time, e.g. 1 + 3
                         // = 4 s.
-                        ACBBCJABFNP.LGJHMOKGGJL(EDFKHJHCGKE.name, OAGILLPDLGF + OBHKCKNJBAG);
+                        ACBBCJABFNP.SetEffectFlag(EDFKHJHCGKE.name, OAGILLPDLGF + OBHKCKNJBAG);
                         BMKLEMIBGBC = new WaitForSeconds(OAGILLPDLGF);
                         // After Dispose the state stays -1, so the next MoveNext ends the routine.
                         if (!JNHMHPDNMMH) ONBENLHMELI = 1;
@@ -61,11 +61,11 @@ namespace LorsaTro
                         // or 10 names can be picked. A stat of 33 or less gives 4, 34 to 69 gives
                         // 8, and above 69 gives all 10.
                         BDFADEKMPIH = 4;
-                        if (ACBBCJABFNP.JLLOHDLNFGE > 33 && ACBBCJABFNP.JLLOHDLNFGE <= 69)
+                        if (ACBBCJABFNP.playerLevel > 33 && ACBBCJABFNP.playerLevel <= 69)
                         {
                             BDFADEKMPIH = 8;
                         }
-                        else if (ACBBCJABFNP.JLLOHDLNFGE > 69)
+                        else if (ACBBCJABFNP.playerLevel > 69)
                         {
                             BDFADEKMPIH = 10;
                         }
@@ -83,13 +83,13 @@ namespace LorsaTro
                 {
                     // Range(0, 2) yields 0 or 1, so each side is picked half the time.
                     GJKDBPEPFDP = Random.Range(0, 2) == 1
-                        ? ACBBCJABFNP.GIFMDMOFMOL.transform.position
-                        : ACBBCJABFNP.PMCPCGJDJLI.transform.position;
+                        ? ACBBCJABFNP.leftSpawnPoint.transform.position
+                        : ACBBCJABFNP.rightSpawnPoint.transform.position;
                     OCDJJFOEIPI = PFFJHKKKGBL[Random.Range(0, BDFADEKMPIH)];
-                    BCADPDKHFCK = ACBBCJABFNP.CNLECLJJAMJ(OCDJJFOEIPI);
+                    BCADPDKHFCK = ACBBCJABFNP.FindVisitor(OCDJJFOEIPI);
                     // This runs only for locked items, and always before the spawn call.
-                    if (!BCADPDKHFCK.unlock) ACBBCJABFNP.OKHAMNBIOOM(BCADPDKHFCK);
-                    ACBBCJABFNP.AAIAIAOEGAE(BCADPDKHFCK, GJKDBPEPFDP);
+                    if (!BCADPDKHFCK.unlock) ACBBCJABFNP.UnlockVisitor(BCADPDKHFCK);
+                    ACBBCJABFNP.SpawnVisitor(BCADPDKHFCK, GJKDBPEPFDP);
                     MEJLIHHLEPA -= MGJMFPADPBH;
                     BMKLEMIBGBC = new WaitForSeconds(MGJMFPADPBH);
                     if (!JNHMHPDNMMH) ONBENLHMELI = 2;
@@ -148,8 +148,8 @@ namespace LorsaTro
                     case 0x1U:
                         // Find returns null when no child has that name, so a missing element is
                         // skipped.
-                        if (ACBBCJABFNP.KFOOBCCOPAH.transform.Find(OMPJKNJBPCM))
-                            ACBBCJABFNP.KFOOBCCOPAH.transform.Find(OMPJKNJBPCM).gameObject.SetActive(false);
+                        if (ACBBCJABFNP.stage.transform.Find(OMPJKNJBPCM))
+                            ACBBCJABFNP.stage.transform.Find(OMPJKNJBPCM).gameObject.SetActive(false);
                         ONBENLHMELI = -1;
                         break;
                 }
@@ -205,11 +205,11 @@ namespace LorsaTro
                         if (!JNHMHPDNMMH) ONBENLHMELI = 0x1;
                         return true;
                     case 0x1U:
-                        if (!ACBBCJABFNP.HLJCIFKHOPA.ContainsKey(PHNPEFIMMJI))
-                            ACBBCJABFNP.HLJCIFKHOPA.Add(PHNPEFIMMJI, false);
-                        ACBBCJABFNP.HLJCIFKHOPA[PHNPEFIMMJI] = false;
+                        if (!ACBBCJABFNP.effectFlags.ContainsKey(PHNPEFIMMJI))
+                            ACBBCJABFNP.effectFlags.Add(PHNPEFIMMJI, false);
+                        ACBBCJABFNP.effectFlags[PHNPEFIMMJI] = false;
                         if (IJKACNAOCOE > 0f)
-                            ACBBCJABFNP.FHHMOFBDEFE.BONACJPANMO(IJKACNAOCOE, -1f);
+                            ACBBCJABFNP.character.BONACJPANMO(IJKACNAOCOE, -1f);
                         ONBENLHMELI = -1;
                         break;
                 }

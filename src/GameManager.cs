@@ -11,37 +11,34 @@ namespace LorsaTro
     public partial class GameManager : MonoBehaviour
     {
         /// <summary>How long dance time holds, in seconds.</summary>
-        public float IINNEOGDDKA = 10f;
+        public float danceTimeLength = 10f;
 
         /// <summary>Whether cut scenes play.</summary>
-        public bool OFABFELBLMK = true;
+        public bool cutScenesOn = true;
 
         internal GameData gameData;
         /// <summary>The save.</summary>
-        internal UserData GOKKGNMNIDN;
+        internal UserData userData;
         internal Dictionary<string, Bm> billingMember;
         /// <summary>Parts by name.</summary>
-        internal Dictionary<string, Parts> EEMNILNAEIL;
+        internal Dictionary<string, Parts> partsMap;
         /// <summary>Levels by number.</summary>
-        internal Dictionary<string, Level> FLICADMBMKL;
+        internal Dictionary<string, Level> levelMap;
         /// <summary>Effect flags by pet name.</summary>
-        internal Dictionary<string, bool> HLJCIFKHOPA;
-        internal LogManager NFNDLKKCCFG;
+        internal Dictionary<string, bool> effectFlags;
+        internal LogManager logManager;
         internal UiManager uiManager;
-        internal Character FHHMOFBDEFE;
+        internal Character character;
         /// <summary>The stage, its left and right spawn points, and the dance floor.</summary>
-        internal GameObject KFOOBCCOPAH, GIFMDMOFMOL, PMCPCGJDJLI, BNEHMNIEODN;
+        internal GameObject stage, leftSpawnPoint, rightSpawnPoint, danceFloor;
         private GameObject effect;
-        /// <summary>Whether dance time is on.</summary>
-        internal bool NPLFMOLDGEA;
+        internal bool isDanceTime;
         /// <summary>Whether a level-up cut scene is playing.</summary>
-        internal bool GOOJHAMECLA;
+        internal bool isCutScenePlaying;
 
         internal UiManager CGOLODABIHK => uiManager;
-        internal UiManager FGJMINEOJKJ => uiManager;
-        /// <summary>The player's level.</summary>
-        internal int JLLOHDLNFGE => GOKKGNMNIDN.level;
-        internal Dictionary<string, Charged> chargedMap => GOKKGNMNIDN.charged;
+        internal int playerLevel => userData.level;
+        internal Dictionary<string, Charged> chargedMap => userData.charged;
         internal Dictionary<string, Charged> buy_data => chargedMap;
         internal Dictionary<string, Charged> OLEOGINGPGH => chargedMap;
 
@@ -50,26 +47,26 @@ namespace LorsaTro
         private void Start()
         {
             gameData = JsonUtility.FromJson<GameData>(Resources.Load<TextAsset>("game_data").text);
-            GOKKGNMNIDN = File.Exists(SavePath) ? JsonUtility.FromJson<UserData>(File.ReadAllText(SavePath)) : new UserData();
+            userData = File.Exists(SavePath) ? JsonUtility.FromJson<UserData>(File.ReadAllText(SavePath)) : new UserData();
             foreach (var pet in gameData.pets)
             {
                 if (chargedMap.ContainsKey(pet.name)) pet.is_charged = true;
             }
             billingMember = gameData.bm;
-            EEMNILNAEIL = gameData.parts.ToDictionary(p => p.name);
-            FLICADMBMKL = gameData.levels;
-            HLJCIFKHOPA = new Dictionary<string, bool>();
-            NFNDLKKCCFG = LogManager.PECCGNJKLFA();
+            partsMap = gameData.parts.ToDictionary(p => p.name);
+            levelMap = gameData.levels;
+            effectFlags = new Dictionary<string, bool>();
+            logManager = LogManager.PECCGNJKLFA();
 
-            KFOOBCCOPAH = new GameObject("stage");
-            GIFMDMOFMOL = new GameObject("spawn_left");
-            GIFMDMOFMOL.transform.position = new Vector3(-8f, 0f, 0f);
-            PMCPCGJDJLI = new GameObject("spawn_right");
-            PMCPCGJDJLI.transform.position = new Vector3(8f, 0f, 0f);
-            BNEHMNIEODN = new GameObject("dance_floor");
-            BNEHMNIEODN.SetActive(false);
-            effect = UiManager.AddPanel(KFOOBCCOPAH.transform, "effect", "", false);
-            FHHMOFBDEFE = new GameObject("character").AddComponent<Character>();
+            stage = new GameObject("stage");
+            leftSpawnPoint = new GameObject("spawn_left");
+            leftSpawnPoint.transform.position = new Vector3(-8f, 0f, 0f);
+            rightSpawnPoint = new GameObject("spawn_right");
+            rightSpawnPoint.transform.position = new Vector3(8f, 0f, 0f);
+            danceFloor = new GameObject("dance_floor");
+            danceFloor.SetActive(false);
+            effect = UiManager.AddPanel(stage.transform, "effect", "", false);
+            character = new GameObject("character").AddComponent<Character>();
             FKLFOPDJINF.INOIIEIIBPJ = new FKLFOPDJINF
             {
                 Cd12 = new GameObject("card_level_screen").AddComponent<CardLevelScreenManager>(),
@@ -99,7 +96,7 @@ namespace LorsaTro
 
         public void LevelUp()
         {
-            GOKKGNMNIDN.level++;
+            userData.level++;
             SaveData();
             StartCoroutine(PlayLevelUnlockRoutine());
         }
@@ -107,7 +104,7 @@ namespace LorsaTro
         /// <summary>Opens a visitor's book page after a delay.</summary>
         public void ShowBookPage(string visitorName, float delay)
         {
-            StartCoroutine(GADJBCDJGGJ(delay, CNLECLJJAMJ(visitorName)));
+            StartCoroutine(ShowBookPageRoutine(delay, FindVisitor(visitorName)));
         }
 
         public void HideStageItem(string itemName, float delay)
@@ -118,13 +115,13 @@ namespace LorsaTro
         /// <summary>Plays the effect at a stage object for a while.</summary>
         public void PlayEffect(string sourceName, float firstValue, float secondValue)
         {
-            var source = KFOOBCCOPAH.transform.Find(sourceName).gameObject;
+            var source = stage.transform.Find(sourceName).gameObject;
             StartCoroutine(PlayEffectThenContinue(source.transform.position, firstValue, secondValue, source));
         }
 
         internal void AddGem(int amount)
         {
-            GOKKGNMNIDN.gem += amount;
+            userData.gem += amount;
         }
 
         internal void addGem(int amount) => AddGem(amount);
@@ -132,7 +129,7 @@ namespace LorsaTro
 
         internal void AddCoin(int amount, bool flag)
         {
-            GOKKGNMNIDN.coin += amount;
+            userData.coin += amount;
         }
 
         internal void addCoin(int amount, bool flag) => AddCoin(amount, flag);
@@ -140,7 +137,7 @@ namespace LorsaTro
 
         internal void AddSkipAds(int amount)
         {
-            GOKKGNMNIDN.skip_ads += amount;
+            userData.skip_ads += amount;
         }
 
         internal void addSkipAds(int amount) => AddSkipAds(amount);
@@ -163,78 +160,67 @@ namespace LorsaTro
 
         internal void SaveData()
         {
-            File.WriteAllText(SavePath, JsonUtility.ToJson(GOKKGNMNIDN));
+            File.WriteAllText(SavePath, JsonUtility.ToJson(userData));
         }
 
         internal void saveState() => SaveData();
         internal void HNNPFIJOBNC() => SaveData();
-        internal void ODPOEHLMOFL() => SaveData();
 
         /// <summary>The current level's entry.</summary>
-        internal Level MJKINMBODIB() => FLICADMBMKL[JLLOHDLNFGE.ToString()];
+        internal Level GetCurrentLevel() => levelMap[playerLevel.ToString()];
 
-        /// <summary>Ends the level-up cut scene.</summary>
-        internal void JBMFFNDIIGE()
+        internal void EndCutScene()
         {
-            GOOJHAMECLA = false;
+            isCutScenePlaying = false;
         }
 
-        internal void OILGFOAIMOF() => JBMFFNDIIGE();
-
-        internal void NKNECHONEOB()
+        internal void OpenCardLevelScreen()
         {
             uiManager.CJMLMMLIIDN();
         }
 
-        /// <summary>Hides the stage while on.</summary>
-        internal void JKIJKNALJGB(bool on)
+        internal void HideStage(bool on)
         {
-            KFOOBCCOPAH.SetActive(!on);
+            stage.SetActive(!on);
         }
 
         /// <summary>Whether the book is unlocked at this level.</summary>
-        internal bool HGNACDDJDML() => JLLOHDLNFGE >= gameData.book_unlock_level;
+        internal bool IsBookUnlocked() => playerLevel >= gameData.book_unlock_level;
 
         /// <summary>A visitor's book page, or null.</summary>
-        internal DEKJBGCHPOB ELPCECPGJGJ(ECKAGDIKLHI visitor) => Array.Find(gameData.book_pages, p => p.name == visitor.name);
+        internal DEKJBGCHPOB FindBookPage(ECKAGDIKLHI visitor) => Array.Find(gameData.book_pages, p => p.name == visitor.name);
 
-        internal DEKJBGCHPOB CMINKFMILHK(ECKAGDIKLHI visitor) => ELPCECPGJGJ(visitor);
+        internal ECKAGDIKLHI FindVisitor(string visitorName) => Array.Find(gameData.visitors, v => v.name == visitorName);
 
-        /// <summary>The visitor of that name.</summary>
-        internal ECKAGDIKLHI CNLECLJJAMJ(string visitorName) => Array.Find(gameData.visitors, v => v.name == visitorName);
-
-        /// <summary>Unlocks a visitor.</summary>
-        internal void OKHAMNBIOOM(ECKAGDIKLHI visitor)
+        internal void UnlockVisitor(ECKAGDIKLHI visitor)
         {
             visitor.unlock = true;
         }
 
         /// <summary>Puts a visitor on the stage as a moving item.</summary>
-        internal void AAIAIAOEGAE(ECKAGDIKLHI visitor, Vector3 position)
+        internal void SpawnVisitor(ECKAGDIKLHI visitor, Vector3 position)
         {
             var item = new GameObject(visitor.name);
-            item.transform.SetParent(KFOOBCCOPAH.transform);
+            item.transform.SetParent(stage.transform);
             item.transform.position = position;
             item.AddComponent<MovingItem>();
         }
 
-        /// <summary>Sets a pet's effect flag for some seconds.</summary>
-        internal void LGJHMOKGGJL(string key, float seconds)
+        internal void SetEffectFlag(string key, float seconds)
         {
-            HLJCIFKHOPA[key] = true;
+            effectFlags[key] = true;
             StartCoroutine(ClearFlagAfterDelay(seconds, key, 0f));
         }
 
         /// <summary>Shows the effect at a position with its source's name and values.</summary>
-        internal void CFEFDFECHLG(Vector3 position, float firstValue, float secondValue, GameObject source)
+        internal void ShowEffect(Vector3 position, float firstValue, float secondValue, GameObject source)
         {
             effect.transform.position = position;
             effect.GetComponent<Text>().text = source.name + " " + firstValue + " " + secondValue;
             effect.SetActive(true);
         }
 
-        /// <summary>Hides the effect.</summary>
-        internal void PFGPCJCNMPB()
+        internal void HideEffect()
         {
             effect.SetActive(false);
         }

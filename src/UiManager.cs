@@ -97,8 +97,8 @@ namespace LorsaTro
 
         public void RefreshCoin()
         {
-            Write("coin", "coin " + game.GOKKGNMNIDN.coin);
-            Write("gem", "gem " + game.GOKKGNMNIDN.gem);
+            Write("coin", "coin " + game.userData.coin);
+            Write("gem", "gem " + game.userData.gem);
         }
 
         public void FCNBBNAIIHE() => RefreshCoin();
@@ -119,7 +119,7 @@ namespace LorsaTro
 
         public void UpdateSkipAds()
         {
-            Write("skip_ads", "skip_ads " + game.GOKKGNMNIDN.skip_ads);
+            Write("skip_ads", "skip_ads " + game.userData.skip_ads);
         }
 
         public void updateSkipAds() => UpdateSkipAds();

@@ -18,7 +18,7 @@ namespace LorsaTro.Tests
         [Fact]
         public void AtBookLevel_OpensThePageAfterTheDelay()
         {
-            game.GOKKGNMNIDN.level = 3;
+            game.userData.level = 3;
             game.ShowBookPage("ninja", 0f);
             Wait(1f);
             Assert.False(Ui("book").activeSelf);

@@ -9,14 +9,14 @@ namespace LorsaTro.Tests
         {
             game.StartDanceTime();
             Assert.Contains("stop bg\nplay dance", Log.Replace("\r", ""));
-            Assert.True(game.NPLFMOLDGEA);
-            Assert.Equal("dance", TextOf(game.FHHMOFBDEFE.gameObject));
-            Assert.False(game.BNEHMNIEODN.activeSelf);
+            Assert.True(game.isDanceTime);
+            Assert.Equal("dance", TextOf(game.character.gameObject));
+            Assert.False(game.danceFloor.activeSelf);
 
             Wait(5f);
 
-            Assert.True(game.BNEHMNIEODN.activeSelf);
-            Assert.False(game.KFOOBCCOPAH.activeSelf);
+            Assert.True(game.danceFloor.activeSelf);
+            Assert.False(game.stage.activeSelf);
             Assert.All(new[] { "coin", "gem", "skip_ads" }, c => Assert.False(Ui(c).activeSelf));
             Assert.True(Ui("info").activeSelf);
             Assert.Equal("ui/info_dance_time", TextOf(Ui("info")));
@@ -24,11 +24,11 @@ namespace LorsaTro.Tests
 
             Wait(10f);
 
-            Assert.False(game.BNEHMNIEODN.activeSelf);
-            Assert.True(game.KFOOBCCOPAH.activeSelf);
+            Assert.False(game.danceFloor.activeSelf);
+            Assert.True(game.stage.activeSelf);
             Assert.All(new[] { "coin", "gem", "skip_ads" }, c => Assert.True(Ui(c).activeSelf));
-            Assert.False(game.NPLFMOLDGEA);
-            Assert.Equal("idle", TextOf(game.FHHMOFBDEFE.gameObject));
+            Assert.False(game.isDanceTime);
+            Assert.Equal("idle", TextOf(game.character.gameObject));
             Assert.EndsWith("stop dance\nplay bg\n", Log.Replace("\r", ""));
         }
 
@@ -42,7 +42,7 @@ namespace LorsaTro.Tests
             game.StartDanceTime();
             Wait(5f);
 
-            Assert.True(game.BNEHMNIEODN.activeSelf);
+            Assert.True(game.danceFloor.activeSelf);
             Assert.False(Ui("info").activeSelf);
         }
     }

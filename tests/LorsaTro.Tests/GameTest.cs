@@ -55,7 +55,7 @@ namespace LorsaTro.Tests
 
         protected static string TextOf(GameObject shown) => shown.GetComponent<Text>().text;
 
-        protected List<Transform> Visitors => game.KFOOBCCOPAH.transform.children.Where(c => c.name != "effect").ToList();
+        protected List<Transform> Visitors => game.stage.transform.children.Where(c => c.name != "effect").ToList();
 
         public void Dispose()
         {

@@ -4,7 +4,7 @@ namespace LorsaTro.Tests
 {
     public class LevelUpTests : GameTest
     {
-        private UnityEngine.GameObject Popup => game.FHHMOFBDEFE.transform.Find("level_up").gameObject;
+        private UnityEngine.GameObject Popup => game.character.transform.Find("level_up").gameObject;
 
         private UnityEngine.GameObject CardLevelScreen => FKLFOPDJINF.INOIIEIIBPJ.Cd12.transform.Find("panel").gameObject;
 
@@ -16,7 +16,7 @@ namespace LorsaTro.Tests
             Assert.Equal(2, SavedGame.level);
             Assert.Equal("parts_hat", TextOf(Ui("cut_scene")));
             Assert.True(Ui("cut_scene").activeSelf);
-            Assert.True(game.GOOJHAMECLA);
+            Assert.True(game.isCutScenePlaying);
             Assert.False(Popup.activeSelf);
             Wait(0.5f);
             Assert.True(Popup.activeSelf);
@@ -25,14 +25,14 @@ namespace LorsaTro.Tests
             Wait(1.5f);
 
             Assert.False(Ui("cut_scene").activeSelf);
-            Assert.False(game.GOOJHAMECLA);
+            Assert.False(game.isCutScenePlaying);
             Assert.False(CardLevelScreen.activeSelf);
         }
 
         [Fact]
         public void PartUnlockPastLevelTen_OpensTheCardLevelScreen()
         {
-            game.GOKKGNMNIDN.level = 10;
+            game.userData.level = 10;
             game.LevelUp();
             Wait(2f);
 
@@ -43,7 +43,7 @@ namespace LorsaTro.Tests
         [Fact]
         public void WithoutPart_PlaysTheLevelsSceneOrNone()
         {
-            game.GOKKGNMNIDN.level = 4;
+            game.userData.level = 4;
             game.LevelUp();
             Assert.Equal("cut/level_5", TextOf(Ui("cut_scene")));
             Assert.False(Popup.activeSelf);
@@ -52,15 +52,15 @@ namespace LorsaTro.Tests
             Assert.Equal("", TextOf(Popup));
 
             Restart();
-            game.GOKKGNMNIDN.level = 3;
+            game.userData.level = 3;
             game.LevelUp();
             Assert.False(Ui("cut_scene").activeSelf);
-            Assert.False(game.GOOJHAMECLA);
+            Assert.False(game.isCutScenePlaying);
             Assert.True(Popup.activeSelf);
 
             Restart();
-            game.GOKKGNMNIDN.level = 1;
-            game.OFABFELBLMK = false;
+            game.userData.level = 1;
+            game.cutScenesOn = false;
             game.LevelUp();
             Assert.False(Ui("cut_scene").activeSelf);
             Assert.Equal("hat", TextOf(Popup));

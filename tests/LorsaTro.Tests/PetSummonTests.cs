@@ -17,7 +17,7 @@ namespace LorsaTro.Tests
         public void UsePet_SpawnsOneVisitorASecondWhileTheFlagIsSet()
         {
             game.UsePet("cat");
-            Assert.True(game.HLJCIFKHOPA["cat"]);
+            Assert.True(game.effectFlags["cat"]);
 
             for (var count = 1; count <= 4; count++)
             {
@@ -26,24 +26,24 @@ namespace LorsaTro.Tests
                 var spawned = Visitors.Last();
                 Assert.Contains(spawned.name, names.Take(4));
                 Assert.Contains(spawned.position.x, new[] { -8f, 8f });
-                Assert.Equal(count < 4, game.HLJCIFKHOPA["cat"]);
+                Assert.Equal(count < 4, game.effectFlags["cat"]);
             }
             Wait(2f);
 
             Assert.Equal(4, Visitors.Count);
-            Assert.All(Visitors, v => Assert.True(game.CNLECLJJAMJ(v.name).unlock));
+            Assert.All(Visitors, v => Assert.True(game.FindVisitor(v.name).unlock));
         }
 
         [Fact]
         public void UsePet_DrawsNamesByLevel()
         {
-            game.GOKKGNMNIDN.level = 40;
+            game.userData.level = 40;
             var drawn = Summon(d => d.Count > 4);
             Assert.True(drawn.Count > 4);
             Assert.DoesNotContain(drawn, n => Array.IndexOf(names, n) >= 8);
 
             Restart();
-            game.GOKKGNMNIDN.level = 70;
+            game.userData.level = 70;
             Assert.Contains(Summon(d => d.Any(n => Array.IndexOf(names, n) >= 8)), n => Array.IndexOf(names, n) >= 8);
         }
 

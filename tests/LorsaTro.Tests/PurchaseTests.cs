@@ -47,7 +47,7 @@ namespace LorsaTro.Tests
         {
             game.BuyProduct("gem_pack");
 
-            Assert.Equal(0, game.GOKKGNMNIDN.gem);
+            Assert.Equal(0, game.userData.gem);
             Assert.False(File.Exists(SavePath));
             Assert.False(Ui("loading").activeSelf);
             Assert.True(Ui("bm_tab").activeSelf);

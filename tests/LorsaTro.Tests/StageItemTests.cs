@@ -28,7 +28,7 @@ namespace LorsaTro.Tests
             game.UsePet("cat");
             Wait(1f);
             var visitor = Visitors[0];
-            var effect = game.KFOOBCCOPAH.transform.Find("effect");
+            var effect = game.stage.transform.Find("effect");
 
             game.PlayEffect(visitor.name, 5f, 2f);
 

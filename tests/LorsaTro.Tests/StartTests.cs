@@ -20,7 +20,7 @@ namespace LorsaTro.Tests
             Assert.Equal("dog charged", TextOf(Ui("pet").transform.Find("dog").gameObject));
             Assert.Equal("cat", TextOf(Ui("pet").transform.Find("cat").gameObject));
             Assert.True(game.FindPet("dog").is_charged);
-            Assert.Equal(1, game.JLLOHDLNFGE);
+            Assert.Equal(1, game.playerLevel);
         }
     }
 }
