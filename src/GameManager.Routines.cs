@@ -14,60 +14,60 @@ namespace LorsaTro
 {
     public partial class GameManager : MonoBehaviour
     {
-        private sealed partial class BAIEJFPHHFH : IEnumerator, IDisposable, IEnumerator<object>
+        private sealed partial class PetSummonRoutine : IEnumerator, IDisposable, IEnumerator<object>
         {
-            internal Pet EDFKHJHCGKE;
-            internal GameManager ACBBCJABFNP;
-            internal float OAGILLPDLGF;
-            internal float OBHKCKNJBAG;
-            internal float MGJMFPADPBH;
-            internal float MEJLIHHLEPA;
-            internal string[] PFFJHKKKGBL;
-            internal int BDFADEKMPIH;
-            internal Vector3 GJKDBPEPFDP;
-            internal string OCDJJFOEIPI;
-            internal ECKAGDIKLHI BCADPDKHFCK;
-            internal object BMKLEMIBGBC;
-            internal bool JNHMHPDNMMH;
-            internal int ONBENLHMELI;
+            internal Pet pet;
+            internal GameManager gameManager;
+            internal float openingWait;
+            internal float spawnTime;
+            internal float spawnInterval;
+            internal float spawnBudget;
+            internal string[] visitorNames;
+            internal int pickableCount;
+            internal Vector3 spawnPosition;
+            internal string visitorName;
+            internal ECKAGDIKLHI visitor;
+            internal object current;
+            internal bool disposed;
+            internal int step;
 
             public bool MoveNext()
             {
                 // Casting to uint sends the finished state -1 to the default branch, so a finished
                 // routine keeps returning false.
-                var state = (uint)ONBENLHMELI;
-                ONBENLHMELI = -1;
+                var state = (uint)step;
+                step = -1;
                 switch (state)
                 {
                     case 0U:
-                        OAGILLPDLGF = 1f;
-                        OBHKCKNJBAG = EDFKHJHCGKE.EHDDLHLBMOC();
+                        openingWait = 1f;
+                        spawnTime = pet.EHDDLHLBMOC();
                         // The total passed is the 1 s opening wait plus the spawn time, e.g. 1 + 3
                         // = 4 s.
-                        ACBBCJABFNP.SetEffectFlag(EDFKHJHCGKE.name, OAGILLPDLGF + OBHKCKNJBAG);
-                        BMKLEMIBGBC = new WaitForSeconds(OAGILLPDLGF);
+                        gameManager.SetEffectFlag(pet.name, openingWait + spawnTime);
+                        current = new WaitForSeconds(openingWait);
                         // After Dispose the state stays -1, so the next MoveNext ends the routine.
-                        if (!JNHMHPDNMMH) ONBENLHMELI = 1;
+                        if (!disposed) step = 1;
                         return true;
                     case 1U:
-                        MGJMFPADPBH = 1f;
-                        MEJLIHHLEPA = OBHKCKNJBAG;
-                        PFFJHKKKGBL = new[]
+                        spawnInterval = 1f;
+                        spawnBudget = spawnTime;
+                        visitorNames = new[]
                         {
                             "terminator", "samurai", "sorimsa", "prisoner", "alien",
                             "ninja", "cowboy", "soldier", "soccer", "flight"
                         };
                         // Random.Range with ints excludes the upper bound, so only the first 4, 8
-                        // or 10 names can be picked. A stat of 33 or less gives 4, 34 to 69 gives
+                        // or 10 names can be picked. A level of 33 or less gives 4, 34 to 69 gives
                         // 8, and above 69 gives all 10.
-                        BDFADEKMPIH = 4;
-                        if (ACBBCJABFNP.playerLevel > 33 && ACBBCJABFNP.playerLevel <= 69)
+                        pickableCount = 4;
+                        if (gameManager.playerLevel > 33 && gameManager.playerLevel <= 69)
                         {
-                            BDFADEKMPIH = 8;
+                            pickableCount = 8;
                         }
-                        else if (ACBBCJABFNP.playerLevel > 69)
+                        else if (gameManager.playerLevel > 69)
                         {
-                            BDFADEKMPIH = 10;
+                            pickableCount = 10;
                         }
 
                         break;
@@ -79,24 +79,24 @@ namespace LorsaTro
 
                 // The budget drops by 1 per spawn and the test includes 0, so a budget of 3 spawns
                 // four items. A negative budget spawns none.
-                if (MEJLIHHLEPA >= 0f)
+                if (spawnBudget >= 0f)
                 {
                     // Range(0, 2) yields 0 or 1, so each side is picked half the time.
-                    GJKDBPEPFDP = Random.Range(0, 2) == 1
-                        ? ACBBCJABFNP.leftSpawnPoint.transform.position
-                        : ACBBCJABFNP.rightSpawnPoint.transform.position;
-                    OCDJJFOEIPI = PFFJHKKKGBL[Random.Range(0, BDFADEKMPIH)];
-                    BCADPDKHFCK = ACBBCJABFNP.FindVisitor(OCDJJFOEIPI);
+                    spawnPosition = Random.Range(0, 2) == 1
+                        ? gameManager.leftSpawnPoint.transform.position
+                        : gameManager.rightSpawnPoint.transform.position;
+                    visitorName = visitorNames[Random.Range(0, pickableCount)];
+                    visitor = gameManager.FindVisitor(visitorName);
                     // This runs only for locked items, and always before the spawn call.
-                    if (!BCADPDKHFCK.unlock) ACBBCJABFNP.UnlockVisitor(BCADPDKHFCK);
-                    ACBBCJABFNP.SpawnVisitor(BCADPDKHFCK, GJKDBPEPFDP);
-                    MEJLIHHLEPA -= MGJMFPADPBH;
-                    BMKLEMIBGBC = new WaitForSeconds(MGJMFPADPBH);
-                    if (!JNHMHPDNMMH) ONBENLHMELI = 2;
+                    if (!visitor.unlock) gameManager.UnlockVisitor(visitor);
+                    gameManager.SpawnVisitor(visitor, spawnPosition);
+                    spawnBudget -= spawnInterval;
+                    current = new WaitForSeconds(spawnInterval);
+                    if (!disposed) step = 2;
                     return true;
                 }
 
-                ONBENLHMELI = -1;
+                step = -1;
                 return false;
             }
 
@@ -109,48 +109,48 @@ namespace LorsaTro
             object IEnumerator.Current
             {
                 [DebuggerHiddenAttribute]
-                get { return BMKLEMIBGBC; }
+                get { return current; }
             }
 
             object IEnumerator<object>.Current
             {
                 [DebuggerHiddenAttribute]
-                get { return BMKLEMIBGBC; }
+                get { return current; }
             }
 
             [DebuggerHiddenAttribute]
             public void Dispose()
             {
-                this.JNHMHPDNMMH = true;
-                this.ONBENLHMELI = -1;
+                this.disposed = true;
+                this.step = -1;
             }
         }
 
-        private sealed class JCGGGJMHLKK : IEnumerator, IDisposable, IEnumerator<object>
+        private sealed class HideStageItemRoutine : IEnumerator, IDisposable, IEnumerator<object>
         {
-            internal float KGLDIJKDOPI;
-            internal string OMPJKNJBPCM;
-            internal GameManager ACBBCJABFNP;
-            internal object BMKLEMIBGBC;
-            internal bool JNHMHPDNMMH;
-            internal int ONBENLHMELI;
+            internal float delay;
+            internal string itemName;
+            internal GameManager gameManager;
+            internal object current;
+            internal bool disposed;
+            internal int step;
 
             public bool MoveNext()
             {
-                var state = (uint) ONBENLHMELI;
-                ONBENLHMELI = -1;
+                var state = (uint)step;
+                step = -1;
                 switch (state)
                 {
                     case 0U:
-                        BMKLEMIBGBC = new WaitForSeconds(KGLDIJKDOPI);
-                        if (!JNHMHPDNMMH) ONBENLHMELI = 0x1;
+                        current = new WaitForSeconds(delay);
+                        if (!disposed) step = 1;
                         return true;
-                    case 0x1U:
+                    case 1U:
                         // Find returns null when no child has that name, so a missing element is
                         // skipped.
-                        if (ACBBCJABFNP.stage.transform.Find(OMPJKNJBPCM))
-                            ACBBCJABFNP.stage.transform.Find(OMPJKNJBPCM).gameObject.SetActive(false);
-                        ONBENLHMELI = -1;
+                        if (gameManager.stage.transform.Find(itemName))
+                            gameManager.stage.transform.Find(itemName).gameObject.SetActive(false);
+                        step = -1;
                         break;
                 }
 
@@ -167,50 +167,50 @@ namespace LorsaTro
             object IEnumerator.Current
             {
                 [DebuggerHiddenAttribute]
-                get { return BMKLEMIBGBC; }
+                get { return current; }
             }
 
             object IEnumerator<object>.Current
             {
                 [DebuggerHiddenAttribute]
-                get { return BMKLEMIBGBC; }
+                get { return current; }
             }
 
             [DebuggerHiddenAttribute]
             public void Dispose()
             {
-                this.JNHMHPDNMMH = true;
-                this.ONBENLHMELI = -1;
+                this.disposed = true;
+                this.step = -1;
             }
         }
 
-        private sealed partial class KGFOOHKOGHF : IEnumerator, IDisposable, IEnumerator<object>
+        private sealed partial class ClearFlagRoutine : IEnumerator, IDisposable, IEnumerator<object>
         {
-            internal float KGLDIJKDOPI;
-            internal string PHNPEFIMMJI;
-            internal float IJKACNAOCOE;
-            internal GameManager ACBBCJABFNP;
-            internal object BMKLEMIBGBC;
-            internal bool JNHMHPDNMMH;
-            internal int ONBENLHMELI;
+            internal float delay;
+            internal string key;
+            internal float amount;
+            internal GameManager gameManager;
+            internal object current;
+            internal bool disposed;
+            internal int step;
 
             public bool MoveNext()
             {
-                var state = (uint) ONBENLHMELI;
-                ONBENLHMELI = -1;
+                var state = (uint)step;
+                step = -1;
                 switch (state)
                 {
                     case 0U:
-                        BMKLEMIBGBC = new WaitForSeconds(KGLDIJKDOPI);
-                        if (!JNHMHPDNMMH) ONBENLHMELI = 0x1;
+                        current = new WaitForSeconds(delay);
+                        if (!disposed) step = 1;
                         return true;
-                    case 0x1U:
-                        if (!ACBBCJABFNP.effectFlags.ContainsKey(PHNPEFIMMJI))
-                            ACBBCJABFNP.effectFlags.Add(PHNPEFIMMJI, false);
-                        ACBBCJABFNP.effectFlags[PHNPEFIMMJI] = false;
-                        if (IJKACNAOCOE > 0f)
-                            ACBBCJABFNP.character.BONACJPANMO(IJKACNAOCOE, -1f);
-                        ONBENLHMELI = -1;
+                    case 1U:
+                        if (!gameManager.effectFlags.ContainsKey(key))
+                            gameManager.effectFlags.Add(key, false);
+                        gameManager.effectFlags[key] = false;
+                        if (amount > 0f)
+                            gameManager.character.BONACJPANMO(amount, -1f);
+                        step = -1;
                         break;
                 }
 
@@ -226,20 +226,20 @@ namespace LorsaTro
             object IEnumerator.Current
             {
                 [DebuggerHiddenAttribute]
-                get { return BMKLEMIBGBC; }
+                get { return current; }
             }
 
             object IEnumerator<object>.Current
             {
                 [DebuggerHiddenAttribute]
-                get { return BMKLEMIBGBC; }
+                get { return current; }
             }
 
             [DebuggerHiddenAttribute]
             public void Dispose()
             {
-                this.JNHMHPDNMMH = true;
-                this.ONBENLHMELI = -1;
+                this.disposed = true;
+                this.step = -1;
             }
         }
     }

@@ -86,7 +86,7 @@ namespace LorsaTro
         /// <summary>Summons a pet's wave of visitors.</summary>
         public void UsePet(string petName)
         {
-            StartCoroutine(new BAIEJFPHHFH { ACBBCJABFNP = this, EDFKHJHCGKE = FindPet(petName) });
+            StartCoroutine(new PetSummonRoutine { gameManager = this, pet = FindPet(petName) });
         }
 
         public void StartDanceTime()
@@ -109,7 +109,7 @@ namespace LorsaTro
 
         public void HideStageItem(string itemName, float delay)
         {
-            StartCoroutine(new JCGGGJMHLKK { ACBBCJABFNP = this, OMPJKNJBPCM = itemName, KGLDIJKDOPI = delay });
+            StartCoroutine(new HideStageItemRoutine { gameManager = this, itemName = itemName, delay = delay });
         }
 
         /// <summary>Plays the effect at a stage object for a while.</summary>
