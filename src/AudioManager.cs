@@ -36,12 +36,9 @@ namespace LorsaTro
         public void ILKMKBGJEDF(string path) => PlaySfx(path);
 
         /// <summary>Stops a sound.</summary>
-        public void BJEBHLJFHML(string path)
+        public void StopSound(string path)
         {
             Debug.Log("stop " + path);
         }
-
-        public void APIIADBJDFD(string path) => BJEBHLJFHML(path);
-        public void FPDDFGHBFJP(string path) => BJEBHLJFHML(path);
     }
 }

@@ -14,9 +14,9 @@ namespace LorsaTro
         }
 
         /// <summary>Opens the screen at the current level.</summary>
-        public void HKOJFNJAIFD()
+        public void Open()
         {
-            panel.GetComponent<Text>().text = "level " + FKLFOPDJINF.INOIIEIIBPJ.Gm0.playerLevel;
+            panel.GetComponent<Text>().text = "level " + Managers.Instance.gameManager.playerLevel;
             panel.SetActive(true);
         }
     }

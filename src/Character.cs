@@ -16,34 +16,26 @@ namespace LorsaTro
             levelUp = UiManager.AddPanel(transform, "level_up", "", false);
         }
 
-        /// <summary>Starts dancing.</summary>
-        public void BNIGBEJLAEF(float duration)
+        public void Dance(float duration)
         {
             gameObject.GetComponent<Text>().text = "dance";
         }
 
-        public void FDHFIBDNIBB(float duration) => BNIGBEJLAEF(duration);
-
-        /// <summary>Back to idle.</summary>
-        public void BFLKJPIHOGL()
+        public void Idle()
         {
             gameObject.GetComponent<Text>().text = "idle";
         }
 
-        public void GOCLPJLCGLG() => BFLKJPIHOGL();
-
-        public void BONACJPANMO(float amount, float sign)
+        public void AddStat(float amount, float sign)
         {
             stat += amount * sign;
         }
 
         /// <summary>Shows the level-up popup with the parts that unlocked.</summary>
-        public void AEGAPFPJBBB(Level level, Parts[] parts)
+        public void ShowLevelUp(Level level, Parts[] parts)
         {
             levelUp.GetComponent<Text>().text = string.Join(", ", parts.Select(p => p.name));
             levelUp.SetActive(true);
         }
-
-        public void IHNDANNHJOL(Level level, Parts[] parts) => AEGAPFPJBBB(level, parts);
     }
 }

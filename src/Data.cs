@@ -24,7 +24,7 @@ namespace LorsaTro
         public bool is_charged;
         public float spawn_time;
 
-        public float EHDDLHLBMOC()
+        public float GetSpawnTime()
         {
             return spawn_time;
         }
@@ -53,16 +53,16 @@ namespace LorsaTro
 
     /// <summary>An info entry: its id, its text key and its group.</summary>
     [Serializable]
-    public class OIPDENGDFEL
+    public class Info
     {
-        public string PBENKPHBIDH;
-        public string KHKINNFLFDA;
-        public string KIABMFHMGPJ;
+        public string id;
+        public string text_key;
+        public string group;
     }
 
     /// <summary>A visitor that a pet's summon brings to the stage.</summary>
     [Serializable]
-    public class ECKAGDIKLHI
+    public class Visitor
     {
         public string name;
         public bool unlock;
@@ -70,7 +70,7 @@ namespace LorsaTro
 
     /// <summary>A visitor's book page.</summary>
     [Serializable]
-    public class DEKJBGCHPOB
+    public class BookPage
     {
         public string name;
     }
@@ -95,8 +95,8 @@ namespace LorsaTro
         public Pet[] pets;
         public Parts[] parts;
         public Dictionary<string, Level> levels;
-        public ECKAGDIKLHI[] visitors;
-        public DEKJBGCHPOB[] book_pages;
+        public Visitor[] visitors;
+        public BookPage[] book_pages;
         public int book_unlock_level;
     }
 }

@@ -7,18 +7,18 @@ namespace LorsaTro {
     public partial class GameManager : MonoBehaviour {
 #pragma warning disable 0414
 
-        private IEnumerator ShowBookPageRoutine(float delay, ECKAGDIKLHI unlockKey) {
+        private IEnumerator ShowBookPageRoutine(float delay, Visitor unlockKey) {
             // This check runs before any waiting, so when it fails the coroutine ends at once
             // without delay.
             if (!IsBookUnlocked()) {
-                CGOLODABIHK.IPEHHFHABPJ("ui/book_unlock_lv", false, true);
+                uiManager.ShowMessage("ui/book_unlock_lv", false, true);
                 yield break;
             }
-            DEKJBGCHPOB unlockEntry = FindBookPage(unlockKey);
+            BookPage unlockEntry = FindBookPage(unlockKey);
             // A null entry ends the coroutine immediately, with no wait and no call.
             if (unlockEntry != null) {
                 yield return new WaitForSeconds(delay);
-                CGOLODABIHK.CHBPHOMCBMM(unlockEntry, true);
+                uiManager.ShowBookPage(unlockEntry, true);
             }
         }
 

@@ -7,18 +7,18 @@ namespace LorsaTro
 {
     public partial class GameManager : MonoBehaviour
     {
-        private sealed partial class PDLFCEHEJCG : System.Collections.IEnumerator, System.IDisposable, System.Collections.Generic.IEnumerator<object>
+        private sealed partial class BookPageRoutine : System.Collections.IEnumerator, System.IDisposable, System.Collections.Generic.IEnumerator<object>
         {
             /// <summary>
             /// Argument passed to the panel lookup on the first step.
             /// </summary>
-            internal ECKAGDIKLHI KIABMFHMGPJ;
+            internal Visitor KIABMFHMGPJ;
 
             /// <summary>
             /// Panel found on the first step. It is kept across the wait so the resumed step opens
             /// that same one.
             /// </summary>
-            internal DEKJBGCHPOB OKFJBMEOJEC;
+            internal BookPage OKFJBMEOJEC;
 
             /// <summary>
             /// Wait length in seconds, fed to WaitForSeconds.
@@ -93,7 +93,7 @@ namespace LorsaTro
                         }
                         break;
                     case 1u:
-                        this.ACBBCJABFNP.CGOLODABIHK.CHBPHOMCBMM(this.OKFJBMEOJEC, true);
+                        this.ACBBCJABFNP.CGOLODABIHK.ShowBookPage(this.OKFJBMEOJEC, true);
                         this.ONBENLHMELI = -1;
                         break;
                 }
@@ -137,7 +137,7 @@ namespace LorsaTro
                         }
                         break;
                     case 1u:
-                        this.ACBBCJABFNP.CGOLODABIHK.CHBPHOMCBMM(this.OKFJBMEOJEC, false);
+                        this.ACBBCJABFNP.CGOLODABIHK.ShowBookPage(this.OKFJBMEOJEC, false);
                         this.ONBENLHMELI = -1;
                         break;
                 }
@@ -222,7 +222,7 @@ namespace LorsaTro
                     case 1u:
                         // Reached only on the call after the wait, and it uses the panel kept from
                         // the first step.
-                        this.ACBBCJABFNP.CGOLODABIHK.CHBPHOMCBMM(this.OKFJBMEOJEC, true);
+                        this.ACBBCJABFNP.CGOLODABIHK.ShowBookPage(this.OKFJBMEOJEC, true);
                         // Marks the run finished so further calls return false.
                         this.ONBENLHMELI = -1;
                         break;
@@ -307,7 +307,7 @@ namespace LorsaTro
                         }
                         break;
                     case 1u:
-                        this.ACBBCJABFNP.CGOLODABIHK.CHBPHOMCBMM(this.OKFJBMEOJEC, false);
+                        this.ACBBCJABFNP.CGOLODABIHK.ShowBookPage(this.OKFJBMEOJEC, false);
                         this.ONBENLHMELI = -1;
                         break;
                 }
@@ -347,7 +347,7 @@ namespace LorsaTro
                         }
                         break;
                     case 1u:
-                        this.ACBBCJABFNP.CGOLODABIHK.CHBPHOMCBMM(this.OKFJBMEOJEC, false);
+                        this.ACBBCJABFNP.CGOLODABIHK.ShowBookPage(this.OKFJBMEOJEC, false);
                         this.ONBENLHMELI = -1;
                         break;
                 }
@@ -434,7 +434,7 @@ namespace LorsaTro
                         }
                         break;
                     case 1u:
-                        this.ACBBCJABFNP.CGOLODABIHK.CHBPHOMCBMM(this.OKFJBMEOJEC, true);
+                        this.ACBBCJABFNP.CGOLODABIHK.ShowBookPage(this.OKFJBMEOJEC, true);
                         this.ONBENLHMELI = -1;
                         break;
                 }
@@ -468,7 +468,7 @@ namespace LorsaTro
                         }
                         break;
                     case 1u:
-                        this.ACBBCJABFNP.CGOLODABIHK.CHBPHOMCBMM(this.OKFJBMEOJEC, false);
+                        this.ACBBCJABFNP.CGOLODABIHK.ShowBookPage(this.OKFJBMEOJEC, false);
                         this.ONBENLHMELI = -1;
                         break;
                 }
@@ -524,7 +524,7 @@ namespace LorsaTro
                         }
                         break;
                     case 1u:
-                        this.ACBBCJABFNP.CGOLODABIHK.CHBPHOMCBMM(this.OKFJBMEOJEC, true);
+                        this.ACBBCJABFNP.CGOLODABIHK.ShowBookPage(this.OKFJBMEOJEC, true);
                         this.ONBENLHMELI = -1;
                         break;
                 }
@@ -564,7 +564,7 @@ namespace LorsaTro
                         }
                         break;
                     case 1u:
-                        this.ACBBCJABFNP.CGOLODABIHK.CHBPHOMCBMM(this.OKFJBMEOJEC, false);
+                        this.ACBBCJABFNP.CGOLODABIHK.ShowBookPage(this.OKFJBMEOJEC, false);
                         this.ONBENLHMELI = -1;
                         break;
                 }
@@ -609,7 +609,7 @@ namespace LorsaTro
                         }
                         break;
                     case 1u:
-                        this.ACBBCJABFNP.CGOLODABIHK.CHBPHOMCBMM(this.OKFJBMEOJEC, false);
+                        this.ACBBCJABFNP.CGOLODABIHK.ShowBookPage(this.OKFJBMEOJEC, false);
                         this.ONBENLHMELI = -1;
                         break;
                 }
@@ -655,7 +655,7 @@ namespace LorsaTro
                         }
                         break;
                     case 1u:
-                        this.ACBBCJABFNP.CGOLODABIHK.CHBPHOMCBMM(this.OKFJBMEOJEC, false);
+                        this.ACBBCJABFNP.CGOLODABIHK.ShowBookPage(this.OKFJBMEOJEC, false);
                         this.ONBENLHMELI = -1;
                         break;
                 }
@@ -689,7 +689,7 @@ namespace LorsaTro
                         }
                         break;
                     case 1u:
-                        this.ACBBCJABFNP.CGOLODABIHK.CHBPHOMCBMM(this.OKFJBMEOJEC, true);
+                        this.ACBBCJABFNP.CGOLODABIHK.ShowBookPage(this.OKFJBMEOJEC, true);
                         this.ONBENLHMELI = -1;
                         break;
                 }
@@ -757,7 +757,7 @@ namespace LorsaTro
                         }
                         break;
                     case 1u:
-                        this.ACBBCJABFNP.CGOLODABIHK.CHBPHOMCBMM(this.OKFJBMEOJEC, true);
+                        this.ACBBCJABFNP.CGOLODABIHK.ShowBookPage(this.OKFJBMEOJEC, true);
                         this.ONBENLHMELI = -1;
                         break;
                 }
@@ -819,7 +819,7 @@ namespace LorsaTro
                         }
                         break;
                     case 1u:
-                        this.ACBBCJABFNP.CGOLODABIHK.CHBPHOMCBMM(this.OKFJBMEOJEC, true);
+                        this.ACBBCJABFNP.CGOLODABIHK.ShowBookPage(this.OKFJBMEOJEC, true);
                         this.ONBENLHMELI = -1;
                         break;
                 }
@@ -853,7 +853,7 @@ namespace LorsaTro
                         }
                         break;
                     case 1u:
-                        this.ACBBCJABFNP.CGOLODABIHK.CHBPHOMCBMM(this.OKFJBMEOJEC, true);
+                        this.ACBBCJABFNP.CGOLODABIHK.ShowBookPage(this.OKFJBMEOJEC, true);
                         this.ONBENLHMELI = -1;
                         break;
                 }
@@ -937,7 +937,7 @@ namespace LorsaTro
                         }
                         break;
                     case 1u:
-                        this.ACBBCJABFNP.CGOLODABIHK.CHBPHOMCBMM(this.OKFJBMEOJEC, true);
+                        this.ACBBCJABFNP.CGOLODABIHK.ShowBookPage(this.OKFJBMEOJEC, true);
                         this.ONBENLHMELI = -1;
                         break;
                 }
@@ -949,7 +949,7 @@ namespace LorsaTro
             /// first MoveNext performs the availability check.
             /// </summary>
             [System.Diagnostics.DebuggerHidden]
-            public PDLFCEHEJCG()
+            public BookPageRoutine()
             {
             }
 
@@ -1003,7 +1003,7 @@ namespace LorsaTro
                         }
                         break;
                     case 1u:
-                        this.ACBBCJABFNP.CGOLODABIHK.CHBPHOMCBMM(this.OKFJBMEOJEC, true);
+                        this.ACBBCJABFNP.CGOLODABIHK.ShowBookPage(this.OKFJBMEOJEC, true);
                         this.ONBENLHMELI = -1;
                         break;
                 }
@@ -1047,7 +1047,7 @@ namespace LorsaTro
                         }
                         break;
                     case 1u:
-                        this.ACBBCJABFNP.CGOLODABIHK.CHBPHOMCBMM(this.OKFJBMEOJEC, false);
+                        this.ACBBCJABFNP.CGOLODABIHK.ShowBookPage(this.OKFJBMEOJEC, false);
                         this.ONBENLHMELI = -1;
                         break;
                 }

@@ -7,34 +7,34 @@ namespace LorsaTro
 	{
 		private IEnumerator DanceTimeRoutine(float delay = 4.5f)
 		{
-			LogManager.PECCGNJKLFA().KEGDEPLOEJK();
-			AudioManager.AAEOCFHBOOD().BJEBHLJFHML("bg");
-			AudioManager.AAEOCFHBOOD().DOICALFLBPN("dance");
+			LogManager.GetInstance().LogDanceTime();
+			AudioManager.GetInstance().StopSound("bg");
+			AudioManager.GetInstance().PlaySfx("dance");
 			this.isDanceTime = true;
-			this.character.BNIGBEJLAEF(delay);
+			this.character.Dance(delay);
 			yield return new WaitForSeconds(delay);
 			if (!this.userData.events_dance_time)
 			{
-				this.CGOLODABIHK.MNNNOINJMDN(new OIPDENGDFEL
+				this.uiManager.ShowInfo(new Info
 				{
-					PBENKPHBIDH = "info_dance_time",
-					KHKINNFLFDA = "ui/info_dance_time",
-					KIABMFHMGPJ = "etc"
+					id = "info_dance_time",
+					text_key = "ui/info_dance_time",
+					group = "etc"
 				});
 				this.userData.events_dance_time = true;
 				this.SaveData();
 			}
-			this.CGOLODABIHK.DBAACHJCLAD();
+			this.uiManager.HideCounters();
 			this.HideStage(true);
 			this.danceFloor.SetActive(true);
 			yield return new WaitForSeconds(this.danceTimeLength);
-			this.CGOLODABIHK.DFCGOCAKDNH();
-			this.character.BFLKJPIHOGL();
+			this.uiManager.ShowCounters();
+			this.character.Idle();
 			this.danceFloor.SetActive(false);
 			this.isDanceTime = false;
 			this.HideStage(false);
-			AudioManager.AAEOCFHBOOD().BJEBHLJFHML("dance");
-			AudioManager.AAEOCFHBOOD().DOICALFLBPN("bg");
+			AudioManager.GetInstance().StopSound("dance");
+			AudioManager.GetInstance().PlaySfx("bg");
 		}
 	}
 }

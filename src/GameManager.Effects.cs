@@ -16,7 +16,7 @@ namespace LorsaTro
             // Zero or negative amounts skip the follow-up change, so only the flag is cleared.
             if (amount > 0f)
             {
-                character.BONACJPANMO(amount, -1f);
+                character.AddStat(amount, -1f);
             }
         }
 

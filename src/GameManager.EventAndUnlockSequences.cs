@@ -16,37 +16,37 @@ namespace LorsaTro
 		/// </summary>
 		private IEnumerator PlayEventSequence(float duration)
 		{
-			LogManager.MJFIJMLJBLG().GFAAHDDNOPN();
-			AudioManager.AAEOCFHBOOD().APIIADBJDFD("remote");
-			AudioManager.AAEOCFHBOOD().DOICALFLBPN("unlock_sick");
+			LogManager.GetInstance().LogDanceTime();
+			AudioManager.GetInstance().StopSound("remote");
+			AudioManager.GetInstance().PlaySfx("unlock_sick");
 			isDanceTime = true;
-			character.FDHFIBDNIBB(duration);
+			character.Dance(duration);
 			yield return new WaitForSeconds(duration);
 
 			if (!userData.events_dance_time) {
-				OIPDENGDFEL scene = new OIPDENGDFEL();
-				scene.PBENKPHBIDH = "cut/taxer_no_money_1";
-				scene.KHKINNFLFDA = "Button";
-				scene.KIABMFHMGPJ = "bg";
-				CGOLODABIHK.EJOIGCAPGGH(scene);
+				Info scene = new Info();
+				scene.id = "cut/taxer_no_money_1";
+				scene.text_key = "Button";
+				scene.group = "bg";
+				uiManager.ShowInfo(scene);
 				// Setting the flag after queueing the scene keeps it from showing again on later
 				// runs.
 				userData.events_dance_time = true;
 				SaveData();
 			}
-			CGOLODABIHK.DBAACHJCLAD();
+			uiManager.HideCounters();
 			HideStage(true);
 			danceFloor.SetActive(false);
 			yield return new WaitForSeconds(danceTimeLength);
 
 			// Undoes the changes made before the hold, so these steps must stay paired with them.
-			CGOLODABIHK.DFCGOCAKDNH();
-			character.GOCLPJLCGLG();
+			uiManager.ShowCounters();
+			character.Idle();
 			danceFloor.SetActive(true);
 			isDanceTime = false;
 			HideStage(false);
-			AudioManager.AAEOCFHBOOD().FPDDFGHBFJP("Img/ui_bottom_back_item");
-			AudioManager.AAEOCFHBOOD().BHDJKGFNAIB("back/cancel");
+			AudioManager.GetInstance().StopSound("Img/ui_bottom_back_item");
+			AudioManager.GetInstance().PlaySfx("back/cancel");
 		}
 
 		private IEnumerator PlayLevelUnlocks()
@@ -77,7 +77,7 @@ namespace LorsaTro
 					Parts firstPart = unlockedParts [0];
 					cutScene = "coin" + firstPart.name;
 
-					logManager.EJNDFKODGDB (firstPart.name, 1);
+					logManager.LogEvent (firstPart.name, 1);
 				}
 				else if (!string.IsNullOrEmpty (level.cut_scene)) 
 				{
@@ -88,17 +88,17 @@ namespace LorsaTro
 					isCutScenePlaying = true;
 					// When the cut scene finishes, this shows the first part's title, or the card
 					// level screen if no part unlocked.
-					CGOLODABIHK.MKAGFFPPLIM (() => { 
-						CardLevelScreenManager cardLevelScreen = FKLFOPDJINF.INOIIEIIBPJ.Cd12;
-						GameManager gameManager = FKLFOPDJINF.INOIIEIIBPJ.Gm0;
+					uiManager.PlayCutScene (() => { 
+						CardLevelScreenManager cardLevelScreen = Managers.Instance.cardLevelScreen;
+						GameManager gameManager = Managers.Instance.gameManager;
 						gameManager.EndCutScene();
 
 						if (unlockedParts.Count > 0) {
-							gameManager.uiManager.ABFBIPKFIPM ("Title" + unlockedParts [0].name, 1, () => {
+							gameManager.uiManager.ShowTitle ("Title" + unlockedParts [0].name, 1, () => {
 								gameManager.OpenCardLevelScreen (); 
 							});
 						} else {
-							cardLevelScreen.HKOJFNJAIFD();
+							cardLevelScreen.Open();
 						}
 					}, cutScene);
 
@@ -116,7 +116,7 @@ namespace LorsaTro
 				EndCutScene ();
 			}
 
-			character.IHNDANNHJOL(levelMap[playerLevel.ToString()], unlockedParts.ToArray());
+			character.ShowLevelUp(levelMap[playerLevel.ToString()], unlockedParts.ToArray());
 		}
 
 	}

@@ -25,17 +25,17 @@ namespace LorsaTro {
                     // Only the first matching part gets a scene; the others appear only in the
                     // popup.
                     string locationId = "parts_" + list[0].name;
-                    logManager.EJNDFKODGDB(list[0].name, 1);
+                    logManager.LogEvent(list[0].name, 1);
                     text = locationId;
                 } else if (!string.IsNullOrEmpty(level.cut_scene)) {
                     text = level.cut_scene;
                 }
                 if (!string.IsNullOrEmpty(text)) {
                     isCutScenePlaying = true;
-                    CGOLODABIHK.MKAGFFPPLIM(delegate {
+                    uiManager.PlayCutScene(delegate {
                         EndCutScene();
                         if (pastLevelTen) {
-                            CGOLODABIHK.CJMLMMLIIDN();
+                            uiManager.OpenCardLevelScreen();
                         }
                     }, text);
                     // The popup below follows this half-second wait, not the scene's completion
@@ -48,7 +48,7 @@ namespace LorsaTro {
                 EndCutScene();
             }
             // Runs on every path, with an empty array when no part unlocks.
-            character.AEGAPFPJBBB(levelMap[playerLevel.ToString()], list.ToArray());
+            character.ShowLevelUp(levelMap[playerLevel.ToString()], list.ToArray());
         }
     }
 }

@@ -5,7 +5,7 @@ namespace LorsaTro
 
     public partial class GameManager : MonoBehaviour
     {
-        private sealed partial class EIDKMAHLNGI
+        private sealed partial class PurchaseRewardHandler
         {
             internal GameManager ACBBCJABFNP;
             internal Bm OHKGBDKJDHH;

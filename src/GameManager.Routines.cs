@@ -26,7 +26,7 @@ namespace LorsaTro
             internal int pickableCount;
             internal Vector3 spawnPosition;
             internal string visitorName;
-            internal ECKAGDIKLHI visitor;
+            internal Visitor visitor;
             internal object current;
             internal bool disposed;
             internal int step;
@@ -41,7 +41,7 @@ namespace LorsaTro
                 {
                     case 0U:
                         openingWait = 1f;
-                        spawnTime = pet.EHDDLHLBMOC();
+                        spawnTime = pet.GetSpawnTime();
                         // The total passed is the 1 s opening wait plus the spawn time, e.g. 1 + 3
                         // = 4 s.
                         gameManager.SetEffectFlag(pet.name, openingWait + spawnTime);
@@ -209,7 +209,7 @@ namespace LorsaTro
                             gameManager.effectFlags.Add(key, false);
                         gameManager.effectFlags[key] = false;
                         if (amount > 0f)
-                            gameManager.character.BONACJPANMO(amount, -1f);
+                            gameManager.character.AddStat(amount, -1f);
                         step = -1;
                         break;
                 }

@@ -56,7 +56,7 @@ namespace LorsaTro
             partsMap = gameData.parts.ToDictionary(p => p.name);
             levelMap = gameData.levels;
             effectFlags = new Dictionary<string, bool>();
-            logManager = LogManager.PECCGNJKLFA();
+            logManager = LogManager.GetInstance();
 
             stage = new GameObject("stage");
             leftSpawnPoint = new GameObject("spawn_left");
@@ -67,10 +67,10 @@ namespace LorsaTro
             danceFloor.SetActive(false);
             effect = UiManager.AddPanel(stage.transform, "effect", "", false);
             character = new GameObject("character").AddComponent<Character>();
-            FKLFOPDJINF.INOIIEIIBPJ = new FKLFOPDJINF
+            Managers.Instance = new Managers
             {
-                Cd12 = new GameObject("card_level_screen").AddComponent<CardLevelScreenManager>(),
-                Gm0 = this
+                cardLevelScreen = new GameObject("card_level_screen").AddComponent<CardLevelScreenManager>(),
+                gameManager = this
             };
             uiManager = new GameObject("ui").AddComponent<UiManager>();
         }
@@ -176,7 +176,7 @@ namespace LorsaTro
 
         internal void OpenCardLevelScreen()
         {
-            uiManager.CJMLMMLIIDN();
+            uiManager.OpenCardLevelScreen();
         }
 
         internal void HideStage(bool on)
@@ -188,17 +188,17 @@ namespace LorsaTro
         internal bool IsBookUnlocked() => playerLevel >= gameData.book_unlock_level;
 
         /// <summary>A visitor's book page, or null.</summary>
-        internal DEKJBGCHPOB FindBookPage(ECKAGDIKLHI visitor) => Array.Find(gameData.book_pages, p => p.name == visitor.name);
+        internal BookPage FindBookPage(Visitor visitor) => Array.Find(gameData.book_pages, p => p.name == visitor.name);
 
-        internal ECKAGDIKLHI FindVisitor(string visitorName) => Array.Find(gameData.visitors, v => v.name == visitorName);
+        internal Visitor FindVisitor(string visitorName) => Array.Find(gameData.visitors, v => v.name == visitorName);
 
-        internal void UnlockVisitor(ECKAGDIKLHI visitor)
+        internal void UnlockVisitor(Visitor visitor)
         {
             visitor.unlock = true;
         }
 
         /// <summary>Puts a visitor on the stage as a moving item.</summary>
-        internal void SpawnVisitor(ECKAGDIKLHI visitor, Vector3 position)
+        internal void SpawnVisitor(Visitor visitor, Vector3 position)
         {
             var item = new GameObject(visitor.name);
             item.transform.SetParent(stage.transform);

@@ -7,7 +7,7 @@ namespace LorsaTro
     {
         private static LogManager instance;
 
-        public static LogManager PECCGNJKLFA()
+        public static LogManager GetInstance()
         {
             if (instance == null)
             {
@@ -16,16 +16,12 @@ namespace LorsaTro
             return instance;
         }
 
-        public static LogManager MJFIJMLJBLG() => PECCGNJKLFA();
-
-        public void KEGDEPLOEJK()
+        public void LogDanceTime()
         {
-            Debug.Log("log " + nameof(KEGDEPLOEJK));
+            Debug.Log("log " + nameof(LogDanceTime));
         }
 
-        public void GFAAHDDNOPN() => KEGDEPLOEJK();
-
-        public void EJNDFKODGDB(string name, int count)
+        public void LogEvent(string name, int count)
         {
             Debug.Log("log " + name + " " + count);
         }

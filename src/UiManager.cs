@@ -16,7 +16,7 @@ namespace LorsaTro
 
         private void Awake()
         {
-            game = FKLFOPDJINF.INOIIEIIBPJ.Gm0;
+            game = Managers.Instance.gameManager;
             AddPanel(transform, "loading", "loading", false);
             AddPanel(transform, "bm_tab", "shop", true);
             foreach (var panel in new[] { "popup", "info", "book", "title", "cut_scene" })
@@ -126,26 +126,24 @@ namespace LorsaTro
         public void GIDLIHGPDDC() => UpdateSkipAds();
 
         /// <summary>Shows the book open at a page.</summary>
-        public void CHBPHOMCBMM(DEKJBGCHPOB page, bool flag)
+        public void ShowBookPage(BookPage page, bool flag)
         {
             Show("book", page.name);
         }
 
         /// <summary>Shows an info entry's text.</summary>
-        public void MNNNOINJMDN(OIPDENGDFEL info)
+        public void ShowInfo(Info info)
         {
-            Show("info", info.KHKINNFLFDA);
+            Show("info", info.text_key);
         }
 
-        public void EJOIGCAPGGH(OIPDENGDFEL info) => MNNNOINJMDN(info);
-
         /// <summary>Hides the coin, gem and skip-ads counters.</summary>
-        public void DBAACHJCLAD() => ShowCounters(false);
+        public void HideCounters() => SetCountersShown(false);
 
         /// <summary>Shows the coin, gem and skip-ads counters again.</summary>
-        public void DFCGOCAKDNH() => ShowCounters(true);
+        public void ShowCounters() => SetCountersShown(true);
 
-        private void ShowCounters(bool shown)
+        private void SetCountersShown(bool shown)
         {
             foreach (var counter in counters)
             {
@@ -154,21 +152,21 @@ namespace LorsaTro
         }
 
         /// <summary>Plays a cut scene, then calls done.</summary>
-        public void MKAGFFPPLIM(Action done, string scene)
+        public void PlayCutScene(Action done, string scene)
         {
             StartCoroutine(ShowFor("cut_scene", scene, cutSceneTime, done));
         }
 
         /// <summary>Shows a title for some seconds, then calls done.</summary>
-        public void ABFBIPKFIPM(string key, float seconds, Action done)
+        public void ShowTitle(string key, float seconds, Action done)
         {
             StartCoroutine(ShowFor("title", key, seconds, done));
         }
 
         /// <summary>Opens the card level screen.</summary>
-        public void CJMLMMLIIDN()
+        public void OpenCardLevelScreen()
         {
-            FKLFOPDJINF.INOIIEIIBPJ.Cd12.HKOJFNJAIFD();
+            Managers.Instance.cardLevelScreen.Open();
         }
 
         private IEnumerator ShowFor(string panel, string text, float seconds, Action done)

@@ -6,7 +6,7 @@ namespace LorsaTro.Tests
     {
         private UnityEngine.GameObject Popup => game.character.transform.Find("level_up").gameObject;
 
-        private UnityEngine.GameObject CardLevelScreen => FKLFOPDJINF.INOIIEIIBPJ.Cd12.transform.Find("panel").gameObject;
+        private UnityEngine.GameObject CardLevelScreen => Managers.Instance.cardLevelScreen.transform.Find("panel").gameObject;
 
         [Fact]
         public void PartUnlock_PlaysItsSceneThenShowsThePopup()
