@@ -5,24 +5,20 @@ using System.Collections.Generic;
 
 namespace LorsaTro {
     public partial class GameManager : MonoBehaviour {
-#pragma warning disable 0414
-
-        private IEnumerator ShowBookPageRoutine(float delay, Visitor unlockKey) {
+        private IEnumerator ShowBookPageRoutine(float delay, Visitor visitor) {
             // This check runs before any waiting, so when it fails the coroutine ends at once
             // without delay.
             if (!IsBookUnlocked()) {
                 uiManager.ShowMessage("ui/book_unlock_lv", false, true);
                 yield break;
             }
-            BookPage unlockEntry = FindBookPage(unlockKey);
+            BookPage page = FindBookPage(visitor);
             // A null entry ends the coroutine immediately, with no wait and no call.
-            if (unlockEntry != null) {
+            if (page != null) {
                 yield return new WaitForSeconds(delay);
-                uiManager.ShowBookPage(unlockEntry, true);
+                uiManager.ShowBookPage(page, true);
             }
         }
-
-#pragma warning restore 0414        
     }
 
 }

@@ -2,7 +2,6 @@ using System.Collections;
 using UnityEngine;
 using System.Collections.Generic;
 using System.Linq;
-using System.Security.Cryptography;
 
 
 namespace LorsaTro
@@ -65,7 +64,6 @@ namespace LorsaTro
 			}
 			if (cutScenesOn) 
 			{
-				bool showLevel = false;
 				Level level = GetCurrentLevel();
 				string cutScene = null;
 				// Unlocked parts take priority over the level's own cut scene, and only the first
@@ -73,7 +71,6 @@ namespace LorsaTro
 				if (unlockedParts.Count > 0) 
 				{
 					
-					showLevel = (playerLevel <= 29)? true : true;
 					Parts firstPart = unlockedParts [0];
 					cutScene = "coin" + firstPart.name;
 
