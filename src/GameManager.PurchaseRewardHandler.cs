@@ -85,9 +85,7 @@ namespace LorsaTro
                     ACBBCJABFNP.PAHBPGOIEPN(charged2);
                 }
 
-                var tabNames = new string[1];
-                tabNames[0] = "ui/info_stim";
-                ACBBCJABFNP.CGOLODABIHK.HLJPMBPBKDO(tabNames, true);
+                ACBBCJABFNP.CGOLODABIHK.HLJPMBPBKDO(new string[] { "ui/info_stim" }, true);
                 ACBBCJABFNP.CGOLODABIHK.FCNBBNAIIHE();
                 ACBBCJABFNP.HNNPFIJOBNC();
                 ACBBCJABFNP.CGOLODABIHK.KGBLFPFFKKF(false);
@@ -142,9 +140,7 @@ namespace LorsaTro
                     ACBBCJABFNP.PAHBPGOIEPN(charged2);
                 }
 
-                var tabNames = new string[1];
-                tabNames[0] = "stim";
-                ACBBCJABFNP.CGOLODABIHK.GHPDLEJNPDD(tabNames, false);
+                ACBBCJABFNP.CGOLODABIHK.GHPDLEJNPDD(new string[] { "stim" }, false);
                 ACBBCJABFNP.CGOLODABIHK.JNBOBEFNCMA();
                 ACBBCJABFNP.HNNPFIJOBNC();
                 ACBBCJABFNP.CGOLODABIHK.DLLMLIPCJMF(true);
@@ -200,9 +196,7 @@ namespace LorsaTro
                     ACBBCJABFNP.EOMNHDABPPJ(charged);
                 }
 
-                var tabNames = new string[1];
-                tabNames[0] = "tutorial_data";
-                ACBBCJABFNP.CGOLODABIHK.HLJPMBPBKDO(tabNames, false);
+                ACBBCJABFNP.CGOLODABIHK.HLJPMBPBKDO(new string[] { "tutorial_data" }, false);
                 ACBBCJABFNP.CGOLODABIHK.FCNBBNAIIHE();
                 ACBBCJABFNP.HNNPFIJOBNC();
                 ACBBCJABFNP.CGOLODABIHK.DLLMLIPCJMF(false);
@@ -264,9 +258,7 @@ namespace LorsaTro
                     ACBBCJABFNP.PAHBPGOIEPN(charged2);
                 }
 
-                var tabNames = new string[1];
-                tabNames[0] = "pet";
-                ACBBCJABFNP.CGOLODABIHK.HLJPMBPBKDO(tabNames, true);
+                ACBBCJABFNP.CGOLODABIHK.HLJPMBPBKDO(new string[] { "pet" }, true);
                 ACBBCJABFNP.CGOLODABIHK.JNBOBEFNCMA();
                 ACBBCJABFNP.HNNPFIJOBNC();
                 ACBBCJABFNP.CGOLODABIHK.KGBLFPFFKKF(false);
@@ -329,9 +321,7 @@ namespace LorsaTro
                     ACBBCJABFNP.PAHBPGOIEPN(charged2);
                 }
 
-                var tabNames = new string[1];
-                tabNames[0] = "ui_panel_open";
-                ACBBCJABFNP.CGOLODABIHK.GHPDLEJNPDD(tabNames, true);
+                ACBBCJABFNP.CGOLODABIHK.GHPDLEJNPDD(new string[] { "ui_panel_open" }, true);
                 ACBBCJABFNP.CGOLODABIHK.GHEPKFJNBMF();
                 ACBBCJABFNP.HNNPFIJOBNC();
                 ACBBCJABFNP.CGOLODABIHK.DLLMLIPCJMF(false);
@@ -386,9 +376,7 @@ namespace LorsaTro
                     ACBBCJABFNP.EOMNHDABPPJ(charged2);
                 }
 
-                var tabNames = new string[1];
-                tabNames[0] = "plants_rope";
-                ACBBCJABFNP.CGOLODABIHK.HLJPMBPBKDO(tabNames, true);
+                ACBBCJABFNP.CGOLODABIHK.HLJPMBPBKDO(new string[] { "plants_rope" }, true);
                 ACBBCJABFNP.CGOLODABIHK.FCNBBNAIIHE();
                 ACBBCJABFNP.HNNPFIJOBNC();
                 ACBBCJABFNP.CGOLODABIHK.DLLMLIPCJMF(false);
@@ -444,9 +432,7 @@ namespace LorsaTro
                     ACBBCJABFNP.EOMNHDABPPJ(charged2);
                 }
 
-                var tabNames = new string[1];
-                tabNames[0] = "Auto";
-                ACBBCJABFNP.CGOLODABIHK.GHPDLEJNPDD(tabNames, false);
+                ACBBCJABFNP.CGOLODABIHK.GHPDLEJNPDD(new string[] { "Auto" }, false);
                 ACBBCJABFNP.CGOLODABIHK.JNBOBEFNCMA();
                 ACBBCJABFNP.HNNPFIJOBNC();
                 ACBBCJABFNP.CGOLODABIHK.DLLMLIPCJMF(true);
@@ -516,9 +502,7 @@ namespace LorsaTro
                     ACBBCJABFNP.EOMNHDABPPJ(charged2);
                 }
 
-                var tabNames = new string[1];
-                tabNames[0] = "cooltime_mask";
-                ACBBCJABFNP.CGOLODABIHK.GHPDLEJNPDD(tabNames, true);
+                ACBBCJABFNP.CGOLODABIHK.GHPDLEJNPDD(new string[] { "cooltime_mask" }, true);
                 ACBBCJABFNP.CGOLODABIHK.JNBOBEFNCMA();
                 ACBBCJABFNP.HNNPFIJOBNC();
                 ACBBCJABFNP.CGOLODABIHK.DLLMLIPCJMF(false);
@@ -573,9 +557,7 @@ namespace LorsaTro
                     ACBBCJABFNP.EOMNHDABPPJ(charged2);
                 }
 
-                var tabNames = new string[1];
-                tabNames[0] = "pet";
-                ACBBCJABFNP.CGOLODABIHK.HLJPMBPBKDO(tabNames, false);
+                ACBBCJABFNP.CGOLODABIHK.HLJPMBPBKDO(new string[] { "pet" }, false);
                 ACBBCJABFNP.CGOLODABIHK.GHEPKFJNBMF();
                 ACBBCJABFNP.HNNPFIJOBNC();
                 ACBBCJABFNP.CGOLODABIHK.KGBLFPFFKKF(false);
@@ -760,12 +742,8 @@ namespace LorsaTro
                     ACBBCJABFNP.EOMNHDABPPJ(removeAds);
                 }
 
-                // Local alias for CGOLODABIHK, used only for the call that takes the key array.
-                UiManager uiManager = ACBBCJABFNP.CGOLODABIHK;
-                string[] keys = new string[1];
-                keys[0] = "plants_move{0}";
                 // Everything from here on runs once, after every grant branch has been evaluated.
-                uiManager.GHPDLEJNPDD(keys, false);
+                ACBBCJABFNP.CGOLODABIHK.GHPDLEJNPDD(new string[] { "plants_move{0}" }, false);
                 ACBBCJABFNP.CGOLODABIHK.JNBOBEFNCMA();
                 ACBBCJABFNP.HNNPFIJOBNC();
                 ACBBCJABFNP.CGOLODABIHK.KGBLFPFFKKF(false);
